@@ -1,0 +1,121 @@
+using System.Text;
+using System.IO.Ports;
+using DalsaVo;
+
+namespace GALDALIA.Workstaion.Config
+{
+    /// <summary>
+    /// Serial port settings of the "comport" section. The enums are stored as their integer values.
+    /// </summary>
+    public class ComConfig
+    {
+        StopBits _stopBits;
+        public StopBits stopBits
+        {
+            get
+            {
+                return _stopBits;
+            }
+            set
+            {
+                _stopBits = value;
+                IniFileHelper.WriteInt("comport", "stopBits", (int)value, AppConfig.Instance.configFileName);
+            }
+        }
+
+        string _comPort;
+        public string comPort
+        {
+            get
+            {
+                return _comPort;
+            }
+            set
+            {
+                _comPort = value;
+                IniFileHelper.WriteString("comport", "comPort", value, AppConfig.Instance.configFileName);
+            }
+        }
+
+        int _baudRate;
+        public int baudRate
+        {
+            get
+            {
+                return _baudRate;
+            }
+            set
+            {
+                _baudRate = value;
+                IniFileHelper.WriteInt("comport", "baudRate", value, AppConfig.Instance.configFileName);
+            }
+        }
+
+        int _dataBits;
+        public int dataBits
+        {
+            get
+            {
+                return _dataBits;
+            }
+            set
+            {
+                _dataBits = value;
+                IniFileHelper.WriteInt("comport", "dataBits", value, AppConfig.Instance.configFileName);
+            }
+        }
+
+        Parity _parity;
+        public Parity parity
+        {
+            get
+            {
+                return _parity;
+            }
+            set
+            {
+                _parity = value;
+                IniFileHelper.WriteInt("comport", "parity", (int)value, AppConfig.Instance.configFileName);
+            }
+        }
+
+        public ComConfig()
+        {
+            _comPort = IniFileHelper.GetString("comport", "comPort", "COM1", AppConfig.Instance.configFileName);
+            // Casts the stored integer without a check, so a value outside the enum range passes
+            // through here and only fails once it is applied to a port.
+            _stopBits = (StopBits)IniFileHelper.GetInt("comport", "stopBits", 1, AppConfig.Instance.configFileName);
+            _baudRate = IniFileHelper.GetInt("comport", "baudRate", 9600, AppConfig.Instance.configFileName);
+            _dataBits = IniFileHelper.GetInt("comport", "dataBits", 8, AppConfig.Instance.configFileName);
+            // The default 2 is Parity.Even in System.IO.Ports.
+            _parity = (Parity)IniFileHelper.GetInt("comport", "parity", 2, AppConfig.Instance.configFileName);
+        }
+
+
+        /// <summary>
+        /// 端口测试
+        /// </summary>
+        public bool testing()
+        {
+            bool isSuccess = true;
+
+            using (SerialPort com = new SerialPort())
+            {
+                com.PortName = comPort;
+                com.BaudRate = baudRate;
+                com.StopBits = stopBits;
+                com.DataBits = dataBits;
+                com.Parity = parity;
+
+                try { com.Open(); }
+                catch { isSuccess = false; }
+
+                if (com.IsOpen)
+                {
+                    com.Close();
+                }
+            }
+            return isSuccess;
+        }
+    }
+}

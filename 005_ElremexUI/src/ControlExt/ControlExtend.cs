@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace Elremex.UI.ControlExt
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public class ControlExtend
+    {
+    }
+}
