@@ -61,9 +61,7 @@ namespace DalsaVo
         /// <returns></returns>
         public static byte[] CRC16(byte[] data, int start, int lenght, ushort poly = 0x1)
         {
-            // The loop runs over data.Length bytes from start; lenght is not used, so start must
-            // be 0 to stay inside the array.
-            int len = data.Length;
+            int len = lenght;
             if (len > 0)
             {
                 // Reflected CRC16 with initial value 0xFFFF; the result is returned high byte
@@ -250,9 +248,9 @@ namespace DalsaVo
         /// <returns></returns>
         public static uint ByteArrayToUIntTo(byte[] data, int startIndex)
         {
-            // Big-endian four bytes; arrays of exactly four bytes are rejected by the "<= 4"
-            // check. An all-0xFF value also reads as 0, so 0 means both no data and blank card.
-            if (data == null || data.Length <= 4 || startIndex > data.Length - 4) return 0;
+            // Big-endian four bytes. An all-0xFF value also reads as 0, so 0 means both no data
+            // and blank card.
+            if (data == null || data.Length < 4 || startIndex > data.Length - 4) return 0;
 
             uint result = (uint)((data[startIndex] << 24) + (data[startIndex + 1] << 16) + (data[startIndex + 2] << 8) + (data[startIndex + 3]));
             if (result == uint.MaxValue) return 0;
@@ -270,9 +268,8 @@ namespace DalsaVo
             if (data == null || data.Length <= 4 || startIndex > data.Length - 5) return 0;
             // Five bytes big-endian into 40 bits, e.g. 01 00 00 00 02 gives 4294967298.
             long result = (data[startIndex] * (long)(Math.Pow(2, 32))) + (data[startIndex + 1] << 24) + (data[startIndex + 2] << 16) + (data[startIndex + 3] << 8) + (data[startIndex + 4]);
-            // Byte startIndex + 1 is not part of the blank test, so only the other four bytes
-            // being 0xFF gives 0.
-            if (data[startIndex] == 255 && data[startIndex + 2] == 255 && data[startIndex + 3] == 255 && data[startIndex + 4] == 255) return 0;
+            // All five bytes 0xFF is a blank card and gives 0.
+            if (data[startIndex] == 255 && data[startIndex + 1] == 255 && data[startIndex + 2] == 255 && data[startIndex + 3] == 255 && data[startIndex + 4] == 255) return 0;
             return result;
         }
         /// <summary>

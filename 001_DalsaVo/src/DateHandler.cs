@@ -53,14 +53,14 @@ namespace DalsaVo
         {
             try
             {
-                return DateTime.Parse(string.Format("{0}-{1}-{2} {3}:{4}:{5}",
+                return DateTime.ParseExact(string.Format("{0}-{1}-{2} {3}:{4}:{5}",
                     byte.Parse(data[index].ToString("X2")),
                     byte.Parse(data[index + 1].ToString("X2")),
                     byte.Parse(data[index + 2].ToString("X2")),
                     byte.Parse(data[index + 3].ToString("X2")),
                     byte.Parse(data[index + 4].ToString("X2")),
                     byte.Parse(data[index + 5].ToString("X2"))
-                    ));
+                    ), "y-M-d H:m:s", System.Globalization.CultureInfo.InvariantCulture);
             }
             catch
             {
