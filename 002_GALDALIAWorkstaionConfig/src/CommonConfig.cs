@@ -299,14 +299,14 @@ namespace GALDALIA.Workstaion.Config
             }
         }
         /// <summary>
-        /// True only when all three reader slots hold something other than ReaderDeviceType.No.
+        /// True only when all three reader slots hold something other than ReaderDeviceType.None.
         /// </summary>
         public bool AllReaderEnable()
         {
             return Reader1Enable() && Reader2Enable() && Reader3Enable();
         }
         /// <summary>
-        /// Counts reader slots that are not ReaderDeviceType.No. For example, slots set to 1, 4 and
+        /// Counts reader slots that are not ReaderDeviceType.None. For example, slots set to 1, 4 and
         /// No give 2.
         /// </summary>
         public int EnabledReaderCount
@@ -331,15 +331,15 @@ namespace GALDALIA.Workstaion.Config
         }
         public bool Reader1Enable()
         {
-            return _reader1 != ReaderDeviceType.No;
+            return _reader1 != ReaderDeviceType.None;
         }
         public bool Reader2Enable()
         {
-            return _reader2 != ReaderDeviceType.No;
+            return _reader2 != ReaderDeviceType.None;
         }
         public bool Reader3Enable()
         {
-            return _reader3 != ReaderDeviceType.No;
+            return _reader3 != ReaderDeviceType.None;
         }
         public string exitPassword
         {
