@@ -12,6 +12,10 @@ namespace Elremex.UI.CustomUI
     public class BCStoreItem : UserControl, ICloneable
     {
         /// <summary>
+        /// Callback that receives the BCStoreItem it is raised for.
+        /// </summary>
+        public delegate void BCStoreItemCallBack(BCStoreItem item);
+        /// <summary>
         /// 复制一份设计大小文本框的大小
         /// </summary>
         private Rectangle nameRet;

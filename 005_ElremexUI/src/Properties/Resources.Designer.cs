@@ -1096,5 +1096,12 @@ namespace Elremex.UI.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+
+        internal static System.Drawing.Bitmap 按钮 {
+            get {
+                object obj = ResourceManager.GetObject("按钮", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

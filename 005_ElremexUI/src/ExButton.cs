@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace DranoRo.Web.UI
+namespace Elremex.UI
 {
     /// <summary>
     /// Flat button that swaps its colours on hover, press and disable and draws its own image and
@@ -20,10 +20,10 @@ namespace DranoRo.Web.UI
         public Color _ExBackColor = Color.FromArgb(0, 138, 255);
         private Color _exDisableBackColor = Color.Transparent;
         private Color _exDisableForeColor = Color.Black;
-        private Color _ExForeColor = Color.White;
+        protected Color _ExForeColor = Color.White;
         public Color _ExHoverBackColor = Color.FromArgb(51, 160, 255);
-        private Color _ExActiveForeColor = Color.White;
-        private Color _ExHoverForeColor = Color.White;
+        protected Color _ExActiveForeColor = Color.White;
+        protected Color _ExHoverForeColor = Color.White;
         private Size _ImageSize = new Size(16, 16);
         private int _Margin = 4;
 

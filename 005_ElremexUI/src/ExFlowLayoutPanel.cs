@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Elremex.UI
+{
+    public class ExFlowLayoutPanel : FlowLayoutPanel
+    {
+    }
+}
