@@ -76,7 +76,7 @@ namespace DranoRo.Web.Setting
             this.btFilterAdd = new System.Windows.Forms.Button();
             this.label6 = new System.Windows.Forms.Label();
             this.cbFilter = new System.Windows.Forms.CheckBox();
-            this.txtFilterWeb = new Elremex.UI.ExTextBox();
+            this.txtFilterWeb = new Elremex.UI.CustomUI.TextBoxWithBorder();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.cbFlash = new System.Windows.Forms.CheckBox();
             this.tabControl1.SuspendLayout();
@@ -793,7 +793,7 @@ namespace DranoRo.Web.Setting
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.CheckBox cbFilter;
-        private Elremex.UI.ExTextBox txtFilterWeb;
+        private Elremex.UI.CustomUI.TextBoxWithBorder txtFilterWeb;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Button btFilterAdd;
         private System.Windows.Forms.Button btFilterRemove;

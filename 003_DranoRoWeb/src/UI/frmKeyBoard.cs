@@ -3,8 +3,6 @@ namespace DranoRo.Web.UI
     using System;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
-    using CefSharp;
-    using CefSharp.WinForms;
     using DalsaVo;
     using Elremex.UI;
     using DranoRo.Web.Config;
