@@ -44,6 +44,8 @@ namespace Elremex.UI
             this.label1.TabIndex = 0;
             this.label1.Text = "职权里";
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TiltePanel_MouseDown);
+            this.label1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.TiltePanel_MouseMove);
             // 
             // btClose
             // 

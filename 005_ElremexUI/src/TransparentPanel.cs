@@ -154,6 +154,11 @@ namespace Elremex.UI
             {
                 graph.FillRectangle(sbr2, rect);
             }
+            // The fill colour is painted over the background at the panel's opacity.
+            if (fillColor != Color.Transparent | drag)
+            {
+                graph.FillRectangle(sbr1, rect);
+            }
             if (m_strInfo != null && m_strInfo.Length > 0)
             {
                 // Text is drawn at a fixed (10,10) and only when non-empty.
@@ -161,7 +166,6 @@ namespace Elremex.UI
             }
             sbr1.Dispose();
             sbr2.Dispose();
-            graph.Dispose();
             base.OnPaint(e);
         }
 

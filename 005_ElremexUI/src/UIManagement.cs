@@ -133,6 +133,7 @@ namespace Elremex.UI
                 {
                     uc.Dock = DockStyle.Fill;
                 }
+                uc.Visible = true;
                 this.mainForm.Controls.Add(uc);
                 if (this.mainForm is IContainerControl)
                 {
@@ -178,17 +179,18 @@ namespace Elremex.UI
                     }
                     this.currentForm.onHide();
                 }
-                // Hides the control at index 0 instead of removing it, so the earlier view stays
-                // loaded with its state.
-                if (this.mainForm.Controls != null && this.mainForm.Controls.Count > 0)
+                // Hides the view being left instead of removing it, so it stays loaded with its
+                // state.
+                if (this.currentForm != null)
                 {
-                    this.mainForm.Controls[0].Visible = false;
+                    this.currentForm.Visible = false;
                 }
                 this.currentForm = uc;
                 if (uc.max)
                 {
                     uc.Dock = DockStyle.Fill;
                 }
+                uc.Visible = true;
                 this.mainForm.Controls.Add(uc);
                 if (this.mainForm is IContainerControl)
                 {

@@ -102,7 +102,7 @@ namespace Elremex.UI
         /// <param name="msg">提示信息</param>
         public static DialogResult Info(IWin32Window owner, string msg)
         {
-            return Info(msg, "系统提示");
+            return Info(owner, msg, "系统提示");
         }
         #endregion
 
@@ -123,7 +123,7 @@ namespace Elremex.UI
         /// <param name="msg">提示信息</param>
         public static DialogResult Error(IWin32Window owner, string msg)
         {
-            return Error(msg, "系统提示");
+            return Error(owner, msg, "系统提示");
         }
 
         /// <summary>

@@ -916,7 +916,7 @@ namespace Elremex.UI
         /// <summary>
         /// 拼装EXCEL表数据
         /// </summary>
-        private void createDataTable(string fileName)
+        private bool createDataTable(string fileName)
         {
             System.Data.DataTable table = new System.Data.DataTable();
             // The first column numbers the rows 1, 2, 3 and so on, and may not be null.
@@ -977,6 +977,8 @@ namespace Elremex.UI
                     }
                     table.Rows.Add(row);
                 }
+                writeExcel(table, fileName);
+                return true;
             }
             catch (Exception ex)
             {
@@ -986,6 +988,41 @@ namespace Elremex.UI
                 {
                     UserMessageBox.Error("生成EXCEL文件出错");
                 }));
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// 写入EXCEL文件：.xls为Excel2003格式，其余为Excel2007格式；按设置先写标题行、列表头
+        /// </summary>
+        private void writeExcel(System.Data.DataTable table, string fileName)
+        {
+            NPOI.SS.UserModel.IWorkbook book;
+            if (fileName.EndsWith(".xls", StringComparison.OrdinalIgnoreCase))
+                book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            else
+                book = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            var sheet = book.CreateSheet(NPOI.SS.Util.WorkbookUtil.CreateSafeSheetName(string.IsNullOrWhiteSpace(table.TableName) ? "Sheet1" : table.TableName));
+            int rowIndex = 0;
+            if (ExportWithTitle)
+            {
+                sheet.CreateRow(rowIndex++).CreateCell(0).SetCellValue(table.TableName);
+            }
+            if (ExportWithColumnHeader)
+            {
+                var header = sheet.CreateRow(rowIndex++);
+                for (int i = 0; i < table.Columns.Count; i++)
+                    header.CreateCell(i).SetCellValue(table.Columns[i].ColumnName);
+            }
+            foreach (System.Data.DataRow row in table.Rows)
+            {
+                var excelRow = sheet.CreateRow(rowIndex++);
+                for (int i = 0; i < table.Columns.Count; i++)
+                    excelRow.CreateCell(i).SetCellValue(Convert.ToString(row[i]));
+            }
+            using (var stream = new System.IO.FileStream(fileName, System.IO.FileMode.Create, System.IO.FileAccess.Write))
+            {
+                book.Write(stream);
             }
         }
 
@@ -1024,8 +1061,39 @@ namespace Elremex.UI
         /// 导出当前页数据到Excel
         /// </summary>
         /// <param name="fileName"></param>
-        private void exportCurrentDataToExcel(string fileName)
+        private bool exportCurrentDataToExcel(string fileName)
         {
+            try
+            {
+                System.Data.DataTable table = new System.Data.DataTable(tableName);
+                table.Columns.Add(new System.Data.DataColumn(" ", typeof(int)));
+                var columns = dataGrid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).ToList();
+                foreach (var column in columns)
+                {
+                    table.Columns.Add(new System.Data.DataColumn(column.HeaderText, typeof(string)));
+                }
+                foreach (DataGridViewRow gridRow in dataGrid.Rows)
+                {
+                    var row = table.NewRow();
+                    row[0] = gridRow.Index + 1;
+                    for (int i = 0; i < columns.Count; i++)
+                    {
+                        row[i + 1] = Convert.ToString(gridRow.Cells[columns[i].Index].Value);
+                    }
+                    table.Rows.Add(row);
+                }
+                writeExcel(table, fileName);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                DalsaVo.Logger.Exception("导出EXCEL", ex);
+                Invoke(new Action(() =>
+                {
+                    UserMessageBox.Error("生成EXCEL文件出错");
+                }));
+                return false;
+            }
         }
 
 
@@ -1069,13 +1137,18 @@ namespace Elremex.UI
                 fileDialog.Filter = "Excel2007|*.xlsx|Excel2003|*.xls";
                 if (fileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
+                    bool exported = false;
                     UserMessageBox.showWaiting(() =>
                     {
                         if (loadall)
-                            createDataTable(fileDialog.FileName);
+                            exported = createDataTable(fileDialog.FileName);
                         else
-                            exportCurrentDataToExcel(fileDialog.FileName);
-                    }, "导出中,请等待...");
+                            exported = exportCurrentDataToExcel(fileDialog.FileName);
+                    }, "导出中,请等待...", () =>
+                    {
+                        if (exported)
+                            showExportResult(fileDialog.FileName);
+                    });
 
                 }
             }

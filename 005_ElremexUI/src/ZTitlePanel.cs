@@ -67,7 +67,7 @@ namespace Elremex.UI
             // pixel rows 0 to 29.
             RectangleF rect = new RectangleF(0, 0, this.Width, titleHeight);
             e.Graphics.FillRectangle(brush, rect);
-            e.Graphics.DrawString(title,this.Font, new SolidBrush(foreColor), new Rectangle(10, 0, this.Width, TitleHeight), new StringFormat()
+            e.Graphics.DrawString(title,titleFont, new SolidBrush(foreColor), new Rectangle(10, 0, this.Width, TitleHeight), new StringFormat()
             {
                 LineAlignment = StringAlignment.Center
             });

@@ -14,10 +14,11 @@ namespace Tests.Helpers
     public static class Ui
     {
         /// <summary>
-        /// Runs action; every modal window that opens meanwhile is answered: a file dialog picks
-        /// fileName, any other window is closed. Returns the texts the windows showed.
+        /// Runs action; every modal window that opens meanwhile is answered: a message box with a
+        /// button named button gets it clicked, a file dialog picks fileName, any other window is
+        /// closed. Returns the texts the windows showed; owners, when given, gets their owners.
         /// </summary>
-        public static List<string> Answer(Action action, string fileName = null)
+        public static List<string> Answer(Action action, string fileName = null, string button = null, List<Form> owners = null)
         {
             var shown = new List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -25,12 +26,19 @@ namespace Tests.Helpers
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (!f.Modal || !f.Visible) continue;
+                    // The waiting box closes itself when its work is done.
+                    if (!f.Modal || !f.Visible || f is Elremex.UI.frmProcess) continue;
                     var field = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     shown.Add(field != null ? (string)field.GetValue(f) : f.Text);
+                    if (owners != null) owners.Add(f.Owner);
                     var box = All(f).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
                     var open = All(f).OfType<Button>().FirstOrDefault(b => b.Text.Contains("Open") || b.Text.Contains("Save"));
-                    if (box != null && open != null && fileName != null)
+                    var answer = All(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button);
+                    if (answer != null)
+                    {
+                        answer.PerformClick();
+                    }
+                    else if (box != null && open != null && fileName != null)
                     {
                         box.Text = fileName;
                         open.PerformClick();

@@ -95,12 +95,11 @@ namespace Elremex.UI.CustomModel
             }
         }
         /// <summary>
-        /// Builds an ImageButton and passes it to getLayout, which applies the layout only when the
-        /// control is an ExSelectedButton.
+        /// Builds an ExSelectedButton and passes it to getLayout.
         /// </summary>
         public override Control createController()
         {
-            ImageButton ib = new ImageButton();
+            ExSelectedButton ib = new ExSelectedButton();
             getLayout(ib);
             return ib;
 

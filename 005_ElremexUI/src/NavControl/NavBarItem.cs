@@ -148,7 +148,24 @@ namespace Elremex.UI.NavControl
                 _Menu.ExActiveForeColor = value;
             }
         }
-        internal NavBarControl owner { get; set; }
+        NavBarControl _owner;
+        /// <summary>
+        /// Passed on to the children already added, so a menu built from the bottom up reports
+        /// to the control it ends up in.
+        /// </summary>
+        internal NavBarControl owner
+        {
+            get { return _owner; }
+            set
+            {
+                _owner = value;
+                if (!this.DesignMode)
+                {
+                    foreach (var item in _Items)
+                        item.owner = value;
+                }
+            }
+        }
 
         [Browsable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string MenuText
@@ -272,8 +289,7 @@ namespace Elremex.UI.NavControl
             currentBt.Open = true;
             if (currentBt.Items.Count == 0)
             {
-                // Only leaves are reported. owner must be set first, and EditControl sets it only
-                // outside design mode.
+                // Only leaves are reported. EditControl sets owner only outside design mode.
                 owner.menuItemClick(currentBt);
             }
         }

@@ -113,7 +113,7 @@ namespace Elremex.UI.Page
             this.comboCurrentPage.Name = "comboCurrentPage";
             this.comboCurrentPage.Size = new System.Drawing.Size(47, 24);
             this.comboCurrentPage.TabIndex = 3;
-            this.comboCurrentPage.Click += new System.EventHandler(this.comboCurrentPage_SelectedIndexChanged);
+            this.comboCurrentPage.SelectedIndexChanged += new System.EventHandler(this.comboCurrentPage_SelectedIndexChanged);
             // 
             // lbCountPerPage
             // 
@@ -148,7 +148,7 @@ namespace Elremex.UI.Page
             this.comboPagePerCount.Name = "comboPagePerCount";
             this.comboPagePerCount.Size = new System.Drawing.Size(47, 24);
             this.comboPagePerCount.TabIndex = 5;
-            this.comboPagePerCount.Click += new System.EventHandler(this.comboPagePerCount_SelectedIndexChanged);
+            this.comboPagePerCount.SelectedIndexChanged += new System.EventHandler(this.comboPagePerCount_SelectedIndexChanged);
             // 
             // btNext
             // 
