@@ -982,14 +982,22 @@ namespace Elremex.UI
             }
             catch (Exception ex)
             {
-                DalsaVo.Logger.Exception("导出EXCEL", ex);
-                // The error box is shown through Invoke on the control's thread.
-                Invoke(new Action(() =>
-                {
-                    UserMessageBox.Error("生成EXCEL文件出错");
-                }));
-                return false;
+                return exportFailed(ex);
             }
+        }
+
+        /// <summary>
+        /// 导出失败：记录日志并提示，返回false
+        /// </summary>
+        private bool exportFailed(Exception ex)
+        {
+            DalsaVo.Logger.Exception("导出EXCEL", ex);
+            // The error box is shown through Invoke on the control's thread.
+            Invoke(new Action(() =>
+            {
+                UserMessageBox.Error("生成EXCEL文件出错");
+            }));
+            return false;
         }
 
         /// <summary>
@@ -1087,12 +1095,7 @@ namespace Elremex.UI
             }
             catch (Exception ex)
             {
-                DalsaVo.Logger.Exception("导出EXCEL", ex);
-                Invoke(new Action(() =>
-                {
-                    UserMessageBox.Error("生成EXCEL文件出错");
-                }));
-                return false;
+                return exportFailed(ex);
             }
         }
 

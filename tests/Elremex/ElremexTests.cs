@@ -293,15 +293,12 @@ namespace Tests.ElremexTests
         {
             var grid = newGrid();
             grid.setKeyPressEvent(true);
-            var pressed = 0;
-            grid.mainData.Parent.Parent.Controls.Cast<Control>().ToList();
             DalsaVo.Events.EventAggregator.Instance.GetEvent<KeyPressEvent>().Publish(new KeyEventArgs(Keys.Alt | Keys.R));
             Assert.Equal("1/50", calls.Last());
             calls.Clear();
             grid.setKeyPressEvent(false);
             DalsaVo.Events.EventAggregator.Instance.GetEvent<KeyPressEvent>().Publish(new KeyEventArgs(Keys.Alt | Keys.R));
             Assert.Empty(calls);
-            Assert.Equal(0, pressed);
         }
     }
 
