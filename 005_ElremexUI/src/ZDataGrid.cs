@@ -591,12 +591,12 @@ namespace Elremex.UI
                 {
                     return;
                 }
-                // Data is loaded before _currentPage is updated, so the new page number is passed
-                // to loadData explicitly.
+                // _currentPage is updated before the data is loaded, so the rows are numbered from
+                // the new page.
                 if (inited)
                 {
-                    loadData(value, this.ItemsCountPerPage);
                     _currentPage = value;
+                    loadData(value, this.ItemsCountPerPage);
                 }
                 else
                 {
@@ -1306,6 +1306,7 @@ namespace Elremex.UI
                     loadColumns<T>();
                 }
                 dataGrid.DataSource = new DalsaVo.Collects.BindingCollection<T>(data);
+                dataGrid_RowsAdded(dataGrid, new DataGridViewRowsAddedEventArgs(0, dataGrid.Rows.Count));//Mono绑定数据时不触发RowsAdded
                 lbTotal.Text = string.Format("查询到{0}条记录", data.Count);
             }));
         }
@@ -1332,6 +1333,7 @@ namespace Elremex.UI
                 // selects page 1 through the combo.
                 this.TotalItems = totals;
                 dataGrid.DataSource = new DalsaVo.Collects.BindingCollection<T>(data);
+                dataGrid_RowsAdded(dataGrid, new DataGridViewRowsAddedEventArgs(0, dataGrid.Rows.Count));//Mono绑定数据时不触发RowsAdded
                 // Row numbers are hidden when the total is 0.
                 dataGrid.RowHeadersVisible = totals > 0;//如果数据总数为0 就不显示序号，否则显示序号
             }));

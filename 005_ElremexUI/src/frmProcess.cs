@@ -29,7 +29,7 @@ namespace Elremex.UI
             lbMsg.TextAlign = ContentAlignment.MiddleCenter;
             lbMsg.Font = new Font("微软雅黑", 12f);
             Controls.Add(lbMsg);
-            Shown += frmProcess_Shown;
+            VisibleChanged += frmProcess_VisibleChanged;
             EventAggregator.Instance.GetEvent<ProcessEvent>().Subscribe(showMsg);
         }
 
@@ -41,12 +41,20 @@ namespace Elremex.UI
                 Show();
                 return;
             }
-            this.loading = loading;
-            error = null;
-            ShowDialog();
-            if (error != null)
+            if (Visible)
             {
-                ExceptionDispatchInfo.Capture(error).Throw();
+                // 等待框已显示：在当前线程直接执行加载过程
+                loading();
+            }
+            else
+            {
+                this.loading = loading;
+                error = null;
+                ShowDialog();
+                if (error != null)
+                {
+                    ExceptionDispatchInfo.Capture(error).Throw();
+                }
             }
             if (finish != null)
             {
@@ -62,9 +70,9 @@ namespace Elremex.UI
                 Hide();
         }
 
-        private void frmProcess_Shown(object sender, EventArgs e)
+        private void frmProcess_VisibleChanged(object sender, EventArgs e)
         {
-            if (loading == null) return;
+            if (loading == null || !Visible) return;
             var action = loading;
             loading = null;
             new Thread(() =>
@@ -77,7 +85,7 @@ namespace Elremex.UI
                 {
                     error = ex;
                 }
-                BeginInvoke(new Action(Close));
+                BeginInvoke(new Action(() => DialogResult = DialogResult.OK));
             }) { IsBackground = true }.Start();
         }
 

@@ -120,6 +120,11 @@ namespace Tests.ElremexTests
                 Assert.True(61 == copy.Width, type.Name);
             }
             Assert.IsType<ExSelectedButton>(new SelectedButtonControlInfo().createController());
+            foreach (var info in new ControlInfo[] { new ReaderInfoController(), new ReaderBasicInfoController() })
+            {
+                info.setLayout(new Button());
+                info.getLayout(new Button());
+            }
         }
     }
 
@@ -158,6 +163,23 @@ namespace Tests.ElremexTests
             Assert.Equal(new[] { "work", "finish:False" }, order);
             Assert.Equal("进度50%", Ui.All(process).OfType<Label>().Single().Text);
             Assert.Throws<InvalidOperationException>(() => process.showWaitting("x", () => { throw new InvalidOperationException(); }, null));
+        }
+
+        [Fact]
+        public void WaitingBoxRunsTheWorkOfEveryCall()
+        {
+            var order = new List<string>();
+            var process = new frmProcess();
+            var guard = new Timer { Interval = 3000 };
+            guard.Tick += (s, e) => process.DialogResult = DialogResult.Cancel;
+            guard.Start();
+            process.showWaitting("外", () => process.Invoke(new Action(() =>
+                process.showWaitting("内", () => order.Add("inner"), () => order.Add("inner finish")))), () => order.Add("outer finish"));
+            process.showWaitting("无", null, null);
+            process.hideWaitting();
+            process.showWaitting("再", () => order.Add("again"), () => order.Add("again finish"));
+            guard.Dispose();
+            Assert.Equal(new[] { "inner", "inner finish", "outer finish", "again", "again finish" }, order);
         }
 
         static ProcessEvent EventAggregator()
@@ -226,6 +248,31 @@ namespace Tests.ElremexTests
             box.Text = " ";
             Ui.Raise(box, "OnKeyUp", new KeyEventArgs(Keys.Return));
             Assert.Equal("name=名1", calls.Last());
+        }
+
+        [Fact]
+        public void RowsAreNumberedFromTheirPageAndASearchAnsweredWithSetDataShowsItsRows()
+        {
+            var grid = newGrid();
+            Ui.Find<ComboBox>(grid, "comboPagePerCount").SelectedItem = 10;
+            Ui.Find<ComboBox>(grid, "comboCurrentPage").SelectedIndex = 1;
+            Assert.Equal(Enumerable.Range(11, 10).Select(i => i.ToString()), headers(grid));
+
+            grid.SearchCommand += (field, text) =>
+            {
+                var found = records.Where(r => r.name.Contains(text)).ToList();
+                grid.setData(found, found.Count);
+            };
+            var box = Ui.Find<ExSmartTextBox>(grid, "txtCondition");
+            box.Text = "名2";
+            Ui.Raise(box, "OnKeyUp", new KeyEventArgs(Keys.Return));
+            Assert.Equal(new[] { "名2", "名20", "名21", "名22", "名23" }, grid.mainData.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["name"].Value));
+            Assert.Equal(new[] { "1", "2", "3", "4", "5" }, headers(grid));
+        }
+
+        static IEnumerable<object> headers(ZDataGrid grid)
+        {
+            return grid.mainData.Rows.Cast<DataGridViewRow>().Select(r => r.HeaderCell.Value);
         }
 
         [Fact]
@@ -325,6 +372,30 @@ namespace Tests.ElremexTests
         }
 
         [Fact]
+        public void PagerControlsLieInsideThePanelAndAnswerRealClicks()
+        {
+            using (var form = new Form { StartPosition = FormStartPosition.Manual, Location = new Point(0, 0), Size = new Size(760, 200) })
+            {
+                var pager = new PagePanel { Width = 700 };
+                form.Controls.Add(pager);
+                pager.TotalItems = 95;
+                form.Show();
+                Ui.Pump(100);
+                var next = Ui.Find<ExImageButton>(pager, "btNext");
+                var point = next.PointToScreen(new Point(next.Width / 2, next.Height / 2));
+                Process.Start("xdotool", string.Format("mousemove {0} {1} click 1", point.X, point.Y)).WaitForExit();
+                Ui.Pump(300);
+                Assert.Equal(2, pager.CurrentPage);
+                foreach (var alignment in new[] { HorizontalAlignment.Right, HorizontalAlignment.Center, HorizontalAlignment.Left })
+                {
+                    pager.BottomAlignment = alignment;
+                    foreach (Control c in next.Parent.Controls)
+                        Assert.True(c.Left >= 0 && c.Right <= pager.Width, alignment + " " + c.Name + " " + c.Bounds);
+                }
+            }
+        }
+
+        [Fact]
         public void AMenuBuiltFromTheBottomUpReportsItsLeaf()
         {
             using (var form = new Form())
@@ -346,6 +417,8 @@ namespace Tests.ElremexTests
                 Ui.Raise(top.Menu, "OnClick", EventArgs.Empty);
                 Assert.Equal(new object[] { leaf }, clicked);
                 Assert.True(top.Open && middle.Open);
+                Ui.Pump(200);
+                Assert.Equal(3 * top.MenuHeight, top.Height);
                 Ui.Raise(other.Menu, "OnClick", EventArgs.Empty);
                 Assert.Equal(new object[] { leaf, other }, clicked);
                 Assert.False(top.Open);
@@ -444,7 +517,7 @@ namespace Tests.ElremexTests
         {
             using (var form = new Form())
             {
-                var panel = new ZTitlePanel { Size = new Size(300, 60), Title = "标题文字", TitleColor = Color.White, TitlePanelForeColor = Color.Black };
+                var panel = new ZTitlePanel { Size = new Size(300, 60), Title = "Title text", TitleColor = Color.White, TitlePanelForeColor = Color.Black };
                 form.Controls.Add(panel);
                 form.Show();
                 panel.TitleFont = new Font(FontFamily.GenericSansSerif, 6);

@@ -49,7 +49,7 @@ namespace Elremex.UI.CustomModel
         {
             base.setLayout(bt);           
             BcReaderInfoBasic BcReaderInfo = bt as BcReaderInfoBasic;
-            if (bt != null)
+            if (BcReaderInfo != null)
             {
                 this.keyBackColor = BcReaderInfo.keyBackColor;
                 this.valueBackColor = BcReaderInfo.valueBackColor;
@@ -64,7 +64,7 @@ namespace Elremex.UI.CustomModel
         {
             base.getLayout(bt);
             BcReaderInfoBasic BcReaderInfo = bt as BcReaderInfoBasic;
-            if (bt != null)
+            if (BcReaderInfo != null)
             {
                 if (this.keyBackColor != null)
                 {

@@ -48,7 +48,7 @@ namespace Elremex.UI.CustomModel
         {
             base.setLayout(bt);           
             BcReaderInfo BcReaderInfo = bt as BcReaderInfo;
-            if (bt != null)
+            if (BcReaderInfo != null)
             {
                 this.keyBackColor = BcReaderInfo.keyBackColor;
                 this.valueBackColor = BcReaderInfo.valueBackColor;
@@ -63,7 +63,7 @@ namespace Elremex.UI.CustomModel
         {
             base.getLayout(bt);
             BcReaderInfo BcReaderInfo = bt as BcReaderInfo;
-            if (bt != null)
+            if (BcReaderInfo != null)
             {
                 if (this.keyBackColor != null)
                 {

@@ -339,15 +339,15 @@ namespace Elremex.UI.NavControl
         }
         private void refreshHeight()
         {
-            // Example: MenuHeight 40 with three visible children gives 40 + 3 × 40 = 160. Hidden
-            // children add nothing.
+            // Example: MenuHeight 40 with three visible closed children gives 40 + 3 × 40 = 160. An
+            // open child adds its whole height; hidden children add nothing.
             if (Open)
             {
                 height = MenuHeight;
                 foreach (NavBarItem item in Items)
                 {
                     if (item.Visible)
-                        height += item.MenuHeight;
+                        height += item.Height;
                 }
                 this.Height = height;
             }

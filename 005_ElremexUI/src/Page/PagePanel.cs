@@ -346,6 +346,7 @@ namespace Elremex.UI.Page
             {
                 bottomPanel.Padding = new Padding(this.Width - totalWdith, 0, 0, 0);
             }
+            bottomPanel.PerformLayout();//Mono只改Padding时不重新布局
         }
 
         public int CurrentPage
@@ -431,6 +432,13 @@ namespace Elremex.UI.Page
 
         private void PagePanel_SizeChanged(object sender, EventArgs e)
         {
+            refreshBottomAlignment();
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            //显示前子控件的Visible都为false，显示后重新计算对齐
             refreshBottomAlignment();
         }
     }
