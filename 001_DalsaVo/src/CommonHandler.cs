@@ -267,7 +267,7 @@ namespace DalsaVo
         {
             if (data == null || data.Length <= 4 || startIndex > data.Length - 5) return 0;
             // Five bytes big-endian into 40 bits, e.g. 01 00 00 00 02 gives 4294967298.
-            long result = (data[startIndex] * (long)(Math.Pow(2, 32))) + (data[startIndex + 1] << 24) + (data[startIndex + 2] << 16) + (data[startIndex + 3] << 8) + (data[startIndex + 4]);
+            long result = (data[startIndex] * (long)(Math.Pow(2, 32))) + ((long)data[startIndex + 1] << 24) + (data[startIndex + 2] << 16) + (data[startIndex + 3] << 8) + (data[startIndex + 4]);
             // All five bytes 0xFF is a blank card and gives 0.
             if (data[startIndex] == 255 && data[startIndex + 1] == 255 && data[startIndex + 2] == 255 && data[startIndex + 3] == 255 && data[startIndex + 4] == 255) return 0;
             return result;

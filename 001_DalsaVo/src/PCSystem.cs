@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace DalsaVo
 {
@@ -88,7 +89,8 @@ namespace DalsaVo
                 using (var decryptor = des.CreateDecryptor(hash.Take(8).ToArray(), hash.Skip(8).ToArray()))
                 {
                     var data = Convert.FromBase64String(registerCode.Trim());
-                    return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(data, 0, data.Length));
+                    var text = Encoding.UTF8.GetString(decryptor.TransformFinalBlock(data, 0, data.Length));
+                    return Regex.IsMatch(text, "^[0-9]+(_.*)?$", RegexOptions.Singleline) ? text : string.Empty;
                 }
             }
             catch

@@ -260,9 +260,9 @@ namespace DranoRo.Web.Setting
                 }
                 keyUp = true;
             }
-            if (letter.ContainsKey(e.KeyValue))
+            if (letter.ContainsKey((int)e.KeyCode))
             {
-                letter.Remove(e.KeyValue);
+                letter.Remove((int)e.KeyCode);
             }
 
             // Completes only after all held keys are released. With Ctrl held, then K pressed and
@@ -302,7 +302,7 @@ namespace DranoRo.Web.Setting
                 }
                 if (shortCut != null)
                 {
-                    // Replaces the stored key codes (KeyValue ints) and display name, and saves at
+                    // Replaces the stored key codes (KeyCode ints) and display name, and saves at
                     // once, without waiting for btSaveKey.
                     shortCut.Keys.Clear();
                     shortCut.Keys.AddRange(Upletter.Keys.ToList<int>());
@@ -319,7 +319,7 @@ namespace DranoRo.Web.Setting
 
         }
         /// <summary>
-        /// Records every held key once, keyed by KeyValue, so auto-repeat KeyDown events add no
+        /// Records every held key once, keyed by KeyCode, so auto-repeat KeyDown events add no
         /// duplicates.
         /// </summary>
         private void txtUp_KeyDown(object sender, KeyEventArgs e)
@@ -329,9 +329,9 @@ namespace DranoRo.Web.Setting
             {
                 lastTxt = txt;
 
-                if (!letter.ContainsKey(e.KeyValue))
+                if (!letter.ContainsKey((int)e.KeyCode))
                 {
-                    letter.Add(e.KeyValue, e.KeyCode.ToString());
+                    letter.Add((int)e.KeyCode, e.KeyCode.ToString());
                 }
                 this.keyUp = false;
             }

@@ -135,6 +135,16 @@ namespace Tests.ConfigTests
             Assert.Equal("错误的注册码", common.checkRegister("salt", "M1", "QUJDREVGR0g="));
             Assert.Equal("错误的注册码", common.checkRegister("salt", "M1", "QUJDREVGR0g=", out extra));
             Assert.False(common.onlineAlreadyReged("salt", "M1"));
+
+            // Made-up codes stay refused, even with a registration date in the future.
+            common.registeDate = DateTime.Now.AddDays(30);
+            var random = new Random(7);
+            for (int i = 0; i < 4000; i++)
+            {
+                var code = new byte[16];
+                random.NextBytes(code);
+                Assert.NotEqual("", common.checkRegister("salt", "M1", Convert.ToBase64String(code)));
+            }
         }
 
         [Fact]

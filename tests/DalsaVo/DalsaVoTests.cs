@@ -128,6 +128,8 @@ namespace Tests.DalsaVoTests
             Assert.Equal(4294967298L, CommonHandler.ByteArrayTo5CardId(new byte[] { 1, 0, 0, 0, 2 }, 0));
             Assert.Equal(0L, CommonHandler.ByteArrayTo5CardId(new byte[] { 255, 255, 255, 255, 255 }, 0));
             Assert.NotEqual(0L, CommonHandler.ByteArrayTo5CardId(new byte[] { 255, 0, 255, 255, 255 }, 0));
+            Assert.Equal(6442450944L, CommonHandler.ByteArrayTo5CardId(new byte[] { 1, 0x80, 0, 0, 0 }, 0));
+            Assert.Equal(4275878552L, CommonHandler.ByteArrayTo5CardId(new byte[] { 0, 0xFE, 0xDC, 0xBA, 0x98 }, 0));
         }
 
         [Fact]

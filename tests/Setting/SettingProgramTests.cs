@@ -148,23 +148,31 @@ namespace Tests.SettingTests
         public void KeyCombinationsAreCapturedFromKeyPresses()
         {
             get<TabControl>("tabControl1").SelectedIndex = 1;
+            // As Mono raises them: a press carries the held modifiers, a release does not.
             var up = get<TextBox>("txtUp");
-            Ui.Raise(up, "OnKeyDown", new KeyEventArgs(Keys.ControlKey));
-            Ui.Raise(up, "OnKeyDown", new KeyEventArgs(Keys.K));
+            Ui.Raise(up, "OnKeyDown", new KeyEventArgs(Keys.ControlKey | Keys.Control));
+            Ui.Raise(up, "OnKeyDown", new KeyEventArgs(Keys.K | Keys.Control));
             Ui.Raise(up, "OnKeyUp", new KeyEventArgs(Keys.K));
             Assert.Equal("Up", up.Text);
             Ui.Raise(up, "OnKeyUp", new KeyEventArgs(Keys.ControlKey));
             Assert.Equal("ControlKey + K", up.Text);
 
             var left = get<TextBox>("txtChangInput");
-            Ui.Raise(left, "OnKeyDown", new KeyEventArgs(Keys.F2));
-            Ui.Raise(left, "OnKeyUp", new KeyEventArgs(Keys.F2));
+            Ui.Raise(left, "OnKeyDown", new KeyEventArgs(Keys.ControlKey | Keys.Control));
+            Ui.Raise(left, "OnKeyDown", new KeyEventArgs(Keys.ShiftKey | Keys.Shift | Keys.Control));
+            Ui.Raise(left, "OnKeyUp", new KeyEventArgs(Keys.ShiftKey));
+            Ui.Raise(left, "OnKeyUp", new KeyEventArgs(Keys.ControlKey));
+            var down = get<TextBox>("txtDown");
+            Ui.Raise(down, "OnKeyDown", new KeyEventArgs(Keys.F2));
+            Ui.Raise(down, "OnKeyUp", new KeyEventArgs(Keys.F2));
 
             restart();
             Assert.Equal("ControlKey + K", get<TextBox>("txtUp").Text);
             Assert.Equal(new[] { 17, 75 }, AppConfig.Instance.shortCutConfig.upKey.Keys);
-            Assert.Equal("F2", get<TextBox>("txtChangInput").Text);
-            Assert.Equal(new[] { 113 }, AppConfig.Instance.shortCutConfig.leftInputButton.key.Keys);
+            Assert.Equal("ControlKey + ShiftKey", get<TextBox>("txtChangInput").Text);
+            Assert.Equal(new[] { 17, 16 }, AppConfig.Instance.shortCutConfig.leftInputButton.key.Keys);
+            Assert.Equal("F2", get<TextBox>("txtDown").Text);
+            Assert.Equal(new[] { 113 }, AppConfig.Instance.shortCutConfig.downKey.Keys);
         }
 
         [Fact]
