@@ -134,12 +134,15 @@ namespace DalsaVo
                 //取到主键  
                 RegistryKey lmachine = Registry.LocalMachine.OpenSubKey(runPath, true);
                 if (lmachine == null) lmachine = Registry.LocalMachine.CreateSubKey(runPath);
-
-                //如果已经设为开机启动   
-                if (isSeted)
+                using (lmachine)
                 {
-                    //将键值名exeName的键值对移除 (非删除,所以无需重启才起作用)  
-                    lmachine.DeleteValue(exeName);
+
+                    //如果已经设为开机启动   
+                    if (isSeted)
+                    {
+                        //将键值名exeName的键值对移除 (非删除,所以无需重启才起作用)  
+                        lmachine.DeleteValue(exeName);
+                    }
                 }
 
                 return true;
@@ -167,28 +170,32 @@ namespace DalsaVo
                 //取到主键  
                 RegistryKey lmachine = Registry.LocalMachine.OpenSubKey(runPath, true);
                 if (lmachine == null) lmachine = Registry.LocalMachine.CreateSubKey(runPath);
-
-                #region 设置开机启动
-
-                //如果要设置为开机启动 
-                if (staart)
+                // The key is closed on every path, also when a write throws.
+                using (lmachine)
                 {
-                    //如果还未设置为开机启动   
-                    if (!isSeted)
+
+                    #region 设置开机启动
+
+                    //如果要设置为开机启动 
+                    if (staart)
                     {
-                        //则添加一个子健，并设置值   
-                        lmachine.SetValue(exeName, programFilePath);
+                        //如果还未设置为开机启动   
+                        if (!isSeted)
+                        {
+                            //则添加一个子健，并设置值   
+                            lmachine.SetValue(exeName, programFilePath);
+                        }
                     }
-                }
 
-                #endregion
-                else//取消开机自启动   
-                {
-                    //如果已经设为开机启动   
-                    if (isSeted)
+                    #endregion
+                    else//取消开机自启动   
                     {
-                        //将键值名exeName的键值对移除 (非删除,所以无需重启才起作用)  
-                        lmachine.DeleteValue(exeName);
+                        //如果已经设为开机启动   
+                        if (isSeted)
+                        {
+                            //将键值名exeName的键值对移除 (非删除,所以无需重启才起作用)  
+                            lmachine.DeleteValue(exeName);
+                        }
                     }
                 }
 
@@ -216,14 +223,17 @@ namespace DalsaVo
                     string exeName = Path.GetFileName(System.Reflection.Assembly.GetEntryAssembly().GetName().Name);
                     string programFilePath = System.AppDomain.CurrentDomain.BaseDirectory.ToLower() + exeName + ".exe";
                     //取到主键
-                    RegistryKey lmachine = Registry.LocalMachine.OpenSubKey(runPath, true);
-                    if (lmachine == null) return seted;
-                    string[] names = lmachine.GetValueNames();
-                    foreach (string name in names)
+                    // Opened read-only, so a user without write rights on the machine key can read it.
+                    using (RegistryKey lmachine = Registry.LocalMachine.OpenSubKey(runPath))
                     {
-                        if (name == exeName && lmachine.GetValue(exeName).ToString() == programFilePath)
+                        if (lmachine == null) return seted;
+                        string[] names = lmachine.GetValueNames();
+                        foreach (string name in names)
                         {
-                            return true;
+                            if (name == exeName && lmachine.GetValue(exeName).ToString() == programFilePath)
+                            {
+                                return true;
+                            }
                         }
                     }
                 }
