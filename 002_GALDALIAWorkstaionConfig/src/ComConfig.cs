@@ -83,7 +83,7 @@ namespace GALDALIA.Workstaion.Config
         {
             _comPort = IniFileHelper.GetString("comport", "comPort", "COM1", AppConfig.Instance.configFileName);
             // Casts the stored integer without a check, so a value outside the enum range passes
-            // through here and only fails once it is applied to a port.
+            // through here and only fails the port test.
             _stopBits = (StopBits)IniFileHelper.GetInt("comport", "stopBits", 1, AppConfig.Instance.configFileName);
             _baudRate = IniFileHelper.GetInt("comport", "baudRate", 9600, AppConfig.Instance.configFileName);
             _dataBits = IniFileHelper.GetInt("comport", "dataBits", 8, AppConfig.Instance.configFileName);
@@ -101,13 +101,17 @@ namespace GALDALIA.Workstaion.Config
 
             using (SerialPort com = new SerialPort())
             {
-                com.PortName = comPort;
-                com.BaudRate = baudRate;
-                com.StopBits = stopBits;
-                com.DataBits = dataBits;
-                com.Parity = parity;
-
-                try { com.Open(); }
+                // A stored value the port refuses, such as StopBits.None or a zero baud rate, fails
+                // the test like a port that does not open.
+                try
+                {
+                    com.PortName = comPort;
+                    com.BaudRate = baudRate;
+                    com.StopBits = stopBits;
+                    com.DataBits = dataBits;
+                    com.Parity = parity;
+                    com.Open();
+                }
                 catch { isSuccess = false; }
 
                 if (com.IsOpen)

@@ -80,11 +80,10 @@ namespace GALDALIA.Workstaion.Config
         Keyboard = 4,
 
         /// <summary>
-        /// This member has the value 4, the same as Keyboard, so the two cannot be told apart once
-        /// stored as a number.
+        /// 手持无线高频
         /// </summary>
         [System.ComponentModel.Description("手持无线高频")]
-        WIRELESS_HF = 4
+        WIRELESS_HF = 5
     }
 
     public enum OneCardType
