@@ -168,6 +168,8 @@ namespace DranoRo.Web.Setting
         {
             lastBt = bt;
             this.itemGroup.Text = bt.name;
+            // The picture shown before is released, so its file is no longer held open.
+            if (this.itemImage.BackgroundImage != null) this.itemImage.BackgroundImage.Dispose();
             this.itemImage.BackgroundImage = null;
             if (!string.IsNullOrWhiteSpace(bt.imagePath))
             {
@@ -208,6 +210,7 @@ namespace DranoRo.Web.Setting
                         Image img = Image.FromFile(info.FullName);
                         if (img != null)
                         {
+                            if (itemImage.BackgroundImage != null) itemImage.BackgroundImage.Dispose();
                             itemImage.BackgroundImage = img;
                             // Overwrites any file of the same name already in the skin folder,
                             // which may be used by another command.

@@ -70,8 +70,9 @@ namespace DranoRo.Web.UI
             {
                 byte[] status = new byte[256];
                 GetKeyboardState(status);
-                // Index 0x14 is the caps lock entry. A value of 1 is read as caps lock on.
-                return (status[0x14] == 1);
+                // Index 0x14 is the caps lock entry; its low bit is the toggle, the high bit only
+                // tells that the key is held down.
+                return ((status[0x14] & 1) == 1);
             }
         }
 
