@@ -179,6 +179,7 @@ namespace Elremex.UI
         /// </summary>
         protected override void OnMouseLeave(EventArgs e)
         {
+            base.OnMouseLeave(e);
             if (_ExSelected) return;
             BackgroundImage = _ExBackgroundImage;
             BackColor = _ExBackColor;
@@ -191,6 +192,7 @@ namespace Elremex.UI
         /// </summary>
         protected override void OnMouseEnter(EventArgs e)
         {
+            base.OnMouseEnter(e);
             if (_ExSelected) return;
             if (_ExHoverBackgroundImage != null)
             {
@@ -313,7 +315,8 @@ namespace Elremex.UI
             TextRenderer.DrawText(g, this.Text, this.Font, textRect, txtColor, TextFormatFlags.VerticalCenter | TextFormatFlags.HorizontalCenter);
             if (_ExSelected)
             {
-                g.DrawRectangle(new Pen(new SolidBrush(_ExSelectedColor), 10), new Rectangle(this.Width, 0, this.Width, this.Height));
+                using (Pen pen = new Pen(_ExSelectedColor, 10))
+                    g.DrawRectangle(pen, new Rectangle(this.Width, 0, this.Width, this.Height));
             }
         }
         private void CalculateRect(out Rectangle imageRect, out Rectangle textRect)
@@ -353,7 +356,7 @@ namespace Elremex.UI
                     break;
                 case TextImageRelation.TextAboveImage:
                     imageRect = new Rectangle((this.Width - _ImageSize.Width) / 2, this.Height - _ImageSize.Height - _Margin, _ImageSize.Width, _ImageSize.Height);
-                    textRect = new Rectangle(_Margin, _Margin, this.Width - _Margin * 2, this.Height - imageRect.Y - _Margin);
+                    textRect = new Rectangle(_Margin, _Margin, this.Width - _Margin * 2, imageRect.Y - _Margin);
                     break;
                 case TextImageRelation.TextBeforeImage:
                     // The text starts at the left of the centred pair and the image ends at its

@@ -83,7 +83,7 @@ namespace Elremex.UI
                         new Rectangle((this.Width - _ImageSize.Width) / 2, this.Height - _ImageSize.Height - _Margin,
                                       _ImageSize.Width, _ImageSize.Height);
                     textRect =
-                        new Rectangle(_Margin, _Margin, this.Width - (_Margin * 2), this.Height - imageRect.Y - _Margin);
+                        new Rectangle(_Margin, _Margin, this.Width - (_Margin * 2), imageRect.Y - _Margin);
                     break;
                 case TextImageRelation.ImageBeforeText:
                     imageRect = new Rectangle((this.Width - widthSpan) / 2, (this.Height - _ImageSize.Height) / 2, _ImageSize.Width, _ImageSize.Height);
@@ -124,6 +124,7 @@ namespace Elremex.UI
 
         protected override void OnEnabledChanged(EventArgs e)
         {
+            base.OnEnabledChanged(e);
             if (this.Enabled)
             {
                 this.BackColor = _ExBackColor;
@@ -157,6 +158,7 @@ namespace Elremex.UI
 
         protected override void OnMouseEnter(EventArgs e)
         {
+            base.OnMouseEnter(e);
             if (this.Enabled)
             {
                 if (_ExHoverBackColor != Color.Empty)
@@ -173,6 +175,7 @@ namespace Elremex.UI
 
         protected override void OnMouseLeave(EventArgs e)
         {
+            base.OnMouseLeave(e);
             if (this.Enabled)
             {
                 this.BackColor = _ExBackColor;

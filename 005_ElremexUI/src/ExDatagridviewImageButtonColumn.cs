@@ -107,9 +107,9 @@ namespace Elremex.UI
             }
             set
             {
-                // Only null or a cell whose type ButtonCell can be assigned to is accepted;
-                // anything else throws InvalidCastException.
-                if (value != null && !value.GetType().IsAssignableFrom(typeof(ButtonCell)))
+                // Only null or a ButtonCell, or a subclass of it, is accepted; anything else throws
+                // InvalidCastException.
+                if (value != null && !(value is ButtonCell))
                 {
                     throw new InvalidCastException("Must be a ButtonCell");
                 }
@@ -161,9 +161,8 @@ namespace Elremex.UI
             if (hoverImage != null)
             {
                 currentImage = hoverImage;
-                // The whole column is repainted by columnIndex, which must match the column's real
-                // index; it defaults to 0.
-                DataGridView.InvalidateColumn(columnIndex);
+                // The whole column this cell stands in is repainted.
+                DataGridView.InvalidateColumn(ColumnIndex);
             }
         }
         protected override void OnMouseLeave(int rowIndex)
@@ -171,7 +170,7 @@ namespace Elremex.UI
             if (backGroudImage != null)
             {
                 currentImage = backGroudImage;
-                DataGridView.InvalidateColumn(columnIndex);
+                DataGridView.InvalidateColumn(ColumnIndex);
             }
         }
 
@@ -224,7 +223,8 @@ namespace Elremex.UI
                     bColor = backGround;
                 }
 
-                graphics.FillRectangle(new SolidBrush(bColor), cellBounds.X, cellBounds.Y, cellBounds.Width, cellBounds.Height);
+                using (Brush back = new SolidBrush(bColor))
+                    graphics.FillRectangle(back, cellBounds.X, cellBounds.Y, cellBounds.Width, cellBounds.Height);
                 // The image is centred at its natural size.
                 graphics.DrawImage(currentImage, cellBounds.X + (cellBounds.Width - currentImage.Width) / 2, cellBounds.Y + (cellBounds.Height - currentImage.Height) / 2);
             }

@@ -145,9 +145,9 @@ namespace Elremex.UI
             }
             set
             {
-                // Only null or a cell whose type ExDatagridviewTextCell can be assigned to is
-                // accepted; anything else throws InvalidCastException.
-                if (value != null && !value.GetType().IsAssignableFrom(typeof(ExDatagridviewTextCell)))
+                // Only null or an ExDatagridviewTextCell, or a subclass of it, is accepted; anything
+                // else throws InvalidCastException.
+                if (value != null && !(value is ExDatagridviewTextCell))
                 {
                     throw new InvalidCastException("Must be a ExDatagridviewTextCell");
                 }
@@ -262,9 +262,8 @@ namespace Elremex.UI
             {
                 font = hoverFont;
             }
-            // The whole column is repainted by columnIndex, which must match the column's real
-            // index; it defaults to 0.
-            DataGridView.InvalidateColumn(columnIndex);
+            // The whole column this cell stands in is repainted.
+            DataGridView.InvalidateColumn(ColumnIndex);
         }
         protected override void OnMouseLeave(int rowIndex)
         {
@@ -276,7 +275,7 @@ namespace Elremex.UI
                 // OnMouseEnter.
                 font = defaultFont;
             }
-            DataGridView.InvalidateColumn(columnIndex);
+            DataGridView.InvalidateColumn(ColumnIndex);
         }
 
         protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates elementState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
@@ -292,15 +291,20 @@ namespace Elremex.UI
                 bColor = backGround;
             }
 
-            graphics.FillRectangle(new SolidBrush(bColor), cellBounds.X, cellBounds.Y, cellBounds.Width, cellBounds.Height);
+            using (Brush back = new SolidBrush(bColor))
+                graphics.FillRectangle(back, cellBounds.X, cellBounds.Y, cellBounds.Width, cellBounds.Height);
             // Null or whitespace text leaves just the filled background.
             if (!String.IsNullOrWhiteSpace(text))
             {
-                SizeF textSize = graphics.MeasureString(text, font);
+                // Without a defaultFont the text is drawn in the cell style's font.
+                Font textFont = font ?? cellStyle.Font;
+                SizeF textSize = graphics.MeasureString(text, textFont);
 
                 // Centred within the cell: text 40 wide in a cell 100 wide is drawn 30 pixels from
                 // the left edge.
-                graphics.DrawString(text, font, new SolidBrush(foreColor), cellBounds.X + (cellBounds.Width - textSize.Width) / 2, cellBounds.Y + (cellBounds.Height - textSize.Height) / 2, new StringFormat());
+                using (Brush fore = new SolidBrush(foreColor))
+                using (StringFormat format = new StringFormat())
+                    graphics.DrawString(text, textFont, fore, cellBounds.X + (cellBounds.Width - textSize.Width) / 2, cellBounds.Y + (cellBounds.Height - textSize.Height) / 2, format);
             }
 
         }

@@ -40,9 +40,8 @@ namespace Elremex.UI
             base.OnPaint(e);
             Graphics g;
             g = this.CreateGraphics();
-            Pen p1 = new Pen(Color.FromArgb(255, 195, 195, 195), 1);//边框色
-
-            g.DrawRectangle(p1, 0, 0, this.Width - 1, this.Height - 1);
+            using (Pen p1 = new Pen(Color.FromArgb(255, 195, 195, 195), 1))//边框色
+                g.DrawRectangle(p1, 0, 0, this.Width - 1, this.Height - 1);
             g.Dispose();
         }
     }

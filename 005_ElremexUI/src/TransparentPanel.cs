@@ -162,7 +162,8 @@ namespace Elremex.UI
             if (m_strInfo != null && m_strInfo.Length > 0)
             {
                 // Text is drawn at a fixed (10,10) and only when non-empty.
-                graph.DrawString(m_strInfo, this.Font, new SolidBrush(this.ForeColor), 10, 10);
+                using (Brush textBrush = new SolidBrush(this.ForeColor))
+                    graph.DrawString(m_strInfo, this.Font, textBrush, 10, 10);
             }
             sbr1.Dispose();
             sbr2.Dispose();

@@ -763,7 +763,8 @@ namespace Elremex.UI
 
         private void btLast_Click(object sender, EventArgs e)
         {
-            if (_currentPage != TotalPages)
+            // With no records there is no last page to go to.
+            if (_currentPage != TotalPages && TotalPages > 0)
             {
                 CurrentPage = TotalPages;
             }
@@ -1330,8 +1331,14 @@ namespace Elremex.UI
                     loadColumns<T>();
                 }
                 // TotalItems is set before binding. A changed total rebuilds the page list, which
-                // selects page 1 through the combo.
+                // selects page 1 through the combo; no page is loaded meanwhile, since these rows
+                // are the answer, and the page they were asked for stays current while it exists.
+                int page = _currentPage;
+                bool loads = inited;
+                inited = false;
                 this.TotalItems = totals;
+                this.CurrentPage = page > 0 && page <= TotalPages ? page : 1;
+                inited = loads;
                 dataGrid.DataSource = new DalsaVo.Collects.BindingCollection<T>(data);
                 dataGrid_RowsAdded(dataGrid, new DataGridViewRowsAddedEventArgs(0, dataGrid.Rows.Count));//Mono绑定数据时不触发RowsAdded
                 // Row numbers are hidden when the total is 0.

@@ -55,7 +55,8 @@ namespace Elremex.UI
             {
                 titleColor = value;
                 // OnPaint fills with this cached brush, not titleColor, so it must be rebuilt
-                // whenever the colour changes.
+                // whenever the colour changes; the old one is released.
+                brush.Dispose();
                 brush = new SolidBrush(titleColor);
             }
         }
@@ -67,10 +68,18 @@ namespace Elremex.UI
             // pixel rows 0 to 29.
             RectangleF rect = new RectangleF(0, 0, this.Width, titleHeight);
             e.Graphics.FillRectangle(brush, rect);
-            e.Graphics.DrawString(title,titleFont, new SolidBrush(foreColor), new Rectangle(10, 0, this.Width, TitleHeight), new StringFormat()
+            using (Brush textBrush = new SolidBrush(foreColor))
+            using (StringFormat format = new StringFormat() { LineAlignment = StringAlignment.Center })
+                e.Graphics.DrawString(title,titleFont, textBrush, new Rectangle(10, 0, this.Width, TitleHeight), format);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
             {
-                LineAlignment = StringAlignment.Center
-            });
+                brush.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }

@@ -59,6 +59,13 @@ namespace Tests.ElremexTests
                 Assert.Same(a, ui.currentForm);
                 Assert.True(a.Visible);
                 Assert.Equal(new Control[] { a }, host.Controls.Cast<Control>());
+
+                var c = new BaseUserControl();
+                ui.register("E1c", c);
+                ui.showFormAlandCallBack("E1b");
+                ui.showFormAlandCallBack("E1c");
+                Assert.False(a.Visible || b.Visible);
+                Assert.True(c.Visible);
             }
         }
     }
@@ -270,6 +277,21 @@ namespace Tests.ElremexTests
             Assert.Equal(new[] { "1", "2", "3", "4", "5" }, headers(grid));
         }
 
+        [Fact]
+        public void ARefreshedLaterPageWithANewTotalStaysOnItsPage()
+        {
+            var grid = newGrid();
+            Ui.Find<ComboBox>(grid, "comboPagePerCount").SelectedItem = 10;
+            Ui.Find<ComboBox>(grid, "comboCurrentPage").SelectedIndex = 2;
+            records.Add(new Record { id = 24, name = "名24" });
+            calls.Clear();
+            grid.loadData();
+            Assert.Equal(new[] { "3/10" }, calls);
+            Assert.Equal(3, grid.CurrentPage);
+            Assert.Equal(2, Ui.Find<ComboBox>(grid, "comboCurrentPage").SelectedIndex);
+            Assert.Equal(new[] { "21", "22", "23", "24" }, headers(grid));
+        }
+
         static IEnumerable<object> headers(ZDataGrid grid)
         {
             return grid.mainData.Rows.Cast<DataGridViewRow>().Select(r => r.HeaderCell.Value);
@@ -422,6 +444,13 @@ namespace Tests.ElremexTests
                 Ui.Raise(other.Menu, "OnClick", EventArgs.Empty);
                 Assert.Equal(new object[] { leaf, other }, clicked);
                 Assert.False(top.Open);
+
+                var early = new NavBarItem { MenuText = "早" };
+                early.Items.Add(new NavBarItem { MenuText = "子" });
+                early.Open = true;
+                nav.MenuItems.Add(early);
+                Ui.Raise(early.Items[0].Menu, "OnClick", EventArgs.Empty);
+                Assert.True(early.Open);
             }
         }
     }
@@ -449,6 +478,10 @@ namespace Tests.ElremexTests
         public void ButtonsSwapTheirLookOnHoverAndPress()
         {
             var gray = new ExButtonGray();
+            var events = new List<string>();
+            gray.MouseEnter += (s, e) => events.Add("enter");
+            gray.MouseLeave += (s, e) => events.Add("leave");
+            gray.EnabledChanged += (s, e) => events.Add("enabled");
             Ui.Raise(gray, "OnMouseEnter", EventArgs.Empty);
             Assert.Equal(Color.FromArgb(224, 224, 224), gray.BackColor);
             Ui.Raise(gray, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
@@ -456,6 +489,8 @@ namespace Tests.ElremexTests
             Assert.Equal(Color.Black.ToArgb(), gray.ForeColor.ToArgb());
             Ui.Raise(gray, "OnMouseLeave", EventArgs.Empty);
             Assert.Equal(Color.Silver.ToArgb(), gray.BackColor.ToArgb());
+            gray.Enabled = false;
+            Assert.Equal(new[] { "enter", "leave", "enabled" }, events);
 
             Image normal = new Bitmap(2, 2), hover = new Bitmap(2, 2), active = new Bitmap(2, 2);
             var image = new ExImageButton { ExBackgroundImage = normal, ExHoverBackgroundImage = hover, ExActiveBackgroundImage = active };
@@ -469,6 +504,31 @@ namespace Tests.ElremexTests
             var withText = new ButtonImageWithText { Command = () => commands++ };
             Ui.Raise(withText, "OnClick", EventArgs.Empty);
             Assert.Equal(1, commands);
+            withText.MouseEnter += (s, e) => events.Add("text enter");
+            withText.MouseLeave += (s, e) => events.Add("text leave");
+            Ui.Raise(withText, "OnMouseEnter", EventArgs.Empty);
+            Ui.Raise(withText, "OnMouseLeave", EventArgs.Empty);
+            Assert.Equal(new[] { "enter", "leave", "enabled", "text enter", "text leave" }, events);
+        }
+
+        [Fact]
+        public void TextAboveTheImageIsCentredInTheRoomAboveIt()
+        {
+            foreach (Button button in new Button[] { new ExButton(), new ButtonImageWithText() })
+            {
+                button.AutoSize = false;
+                button.Size = new Size(100, 100);
+                button.Image = new Bitmap(16, 16);
+                button.TextImageRelation = TextImageRelation.TextAboveImage;
+                button.Text = "Hi";
+                button.BackColor = Color.White;
+                button.ForeColor = Color.Black;
+                var bitmap = new Bitmap(100, 100);
+                button.DrawToBitmap(bitmap, new Rectangle(0, 0, 100, 100));
+                var inkedRows = Enumerable.Range(0, 80).Where(y => Enumerable.Range(0, 100).Any(x => bitmap.GetPixel(x, y).R < 128)).ToList();
+                Assert.NotEmpty(inkedRows);
+                Assert.InRange(inkedRows.Average(), 32, 52);
+            }
         }
 
         [Fact]
@@ -550,7 +610,7 @@ namespace Tests.ElremexTests
         {
             var image = new ExDatagridviewImageButtonColumn { backGround = Color.Red };
             Assert.Equal(Color.Red, ((ExDatagridviewImageButtonColumn)image.Clone()).backGround);
-            var text = new ExDatagridviewTextButtonColumn { hoverColor = Color.Blue };
+            var text = new ExDatagridviewTextButtonColumn { hoverColor = Color.Blue, text = "Go" };
             Assert.Equal(Color.Blue, ((ExDatagridviewTextButtonColumn)text.Clone()).hoverColor);
             using (var form = new Form())
             {
@@ -560,8 +620,8 @@ namespace Tests.ElremexTests
                 grid.Rows.Add();
                 form.Controls.Add(grid);
                 form.Show();
-                Ui.Pump(100);
                 Assert.NotNull(draw(grid));
+                Ui.Pump(100);
             }
         }
     }
@@ -613,6 +673,22 @@ namespace Tests.ElremexTests
             store.restore(info);
             Assert.Equal(15, store.titleFont.Size);
             Assert.Equal(new Point(3, 4), store.Location);
+
+            var panel = new FlowLayoutPanel();
+            foreach (Control tile in new Control[] { count, role, store })
+            {
+                var copy = (Control)((ICloneable)tile).Clone();
+                panel.Controls.Add(tile);
+                panel.Controls.Add(copy);
+                Assert.NotSame(tile, copy);
+                Assert.Equal(tile.Controls.Cast<Control>().Select(l => l.Text), copy.Controls.Cast<Control>().Select(l => l.Text));
+                Assert.All(copy.Controls.Cast<Control>(), l => Assert.Same(copy, l.Parent));
+                Ui.Raise(copy, "OnClick", EventArgs.Empty);
+            }
+            Assert.Equal(6, panel.Controls.Count);
+            Assert.Equal(50, money);
+            Assert.IsType<BCStoreItem>(clicked);
+            Assert.NotSame(store, clicked);
 
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
             new Bitmap(3, 3).Save(file, System.Drawing.Imaging.ImageFormat.Png);

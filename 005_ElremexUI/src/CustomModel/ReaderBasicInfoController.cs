@@ -66,17 +66,18 @@ namespace Elremex.UI.CustomModel
             BcReaderInfoBasic BcReaderInfo = bt as BcReaderInfoBasic;
             if (BcReaderInfo != null)
             {
-                if (this.keyBackColor != null)
+                // Colours never set are Color.Empty and leave the control's own colours.
+                if (this.keyBackColor != Color.Empty)
                 {
                     BcReaderInfo.keyBackColor = this.keyBackColor;
                 }
 
-                if (this.valueBackColor != null)
+                if (this.valueBackColor != Color.Empty)
                 {
                     BcReaderInfo.valueBackColor = this.valueBackColor;
                 }
 
-                if (this.borderColor != null)
+                if (this.borderColor != Color.Empty)
                 {
                     BcReaderInfo.borderColor = this.borderColor;
                 }

@@ -45,13 +45,12 @@ namespace Elremex.UI.CustomModel
             this.getLayout(pb);
 
 
-            // If the folder is missing no image is shown. The loop handles only the first file in
-            // the listing, and a file that cannot be loaded as an image gives no background
-            // instead of an error.
-            DirectoryInfo dir = new DirectoryInfo(this.slideDir);
-            if (dir.Exists)
+            // If the folder is missing or was never set no image is shown. The loop handles only
+            // the first file in the listing, and a file that cannot be loaded as an image gives no
+            // background instead of an error.
+            if (Directory.Exists(this.slideDir))
             {
-                FileInfo[] fiArray = dir.GetFiles();
+                FileInfo[] fiArray = new DirectoryInfo(this.slideDir).GetFiles();
                 foreach (FileInfo fi in fiArray)
                 {
                     try

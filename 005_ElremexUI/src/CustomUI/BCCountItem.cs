@@ -174,9 +174,19 @@ namespace Elremex.UI.CustomUI
         /// <returns></returns>
         public object Clone()
         {
-            // This is a shallow copy, so the clone shares the label, the image and clickAction
-            // with the source.
-            return MemberwiseClone();
+            // A new tile with its own label, since a control can have only one parent; it shares
+            // the image and clickAction with the source.
+            BCCountItem copy = new BCCountItem(count, null);
+            copy.BackgroundImage = BackgroundImage;
+            copy.Size = Size;
+            copy.titleFont = titleFont;
+            copy.titleColor = titleColor;
+            copy.lbMoney.Bounds = lbMoney.Bounds;
+            copy.moneyRet = moneyRet;
+            copy.height = height;
+            copy.width = width;
+            copy.clickAction = clickAction;
+            return copy;
         }
 
         protected override void Dispose(bool disposing)

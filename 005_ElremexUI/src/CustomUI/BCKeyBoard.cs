@@ -293,8 +293,8 @@ namespace Elremex.UI.CustomUI
         #endregion
 
         /// <summary>
-        /// Null until textBox is first assigned. Appending to null still works, but the delete key
-        /// reads Length, so a box must be assigned before delete is pressed.
+        /// Null until textBox is first assigned or a key is pressed; the delete key treats null as
+        /// empty.
         /// </summary>
         public string inputValue { get; private set; }
 
@@ -314,7 +314,7 @@ namespace Elremex.UI.CustomUI
 
         private void btn_delete_Click(object sender, EventArgs e)
         {
-            if (inputValue.Length > 0)
+            if (!string.IsNullOrEmpty(inputValue))
             {
                 inputValue = inputValue.Substring(0, inputValue.Length - 1);
                 // After a delete the new last character becomes the visible one. For example,

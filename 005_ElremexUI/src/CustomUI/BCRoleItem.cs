@@ -30,8 +30,9 @@ namespace Elremex.UI.CustomUI
                 this.BackgroundImage = Image.FromFile(path);
                 this.Width = this.BackgroundImage.Width;
                 this.Height = this.BackgroundImage.Height;
-                // Money label spans the tile so its centred text is centred on the picture.
-                this.lbMoney.Width = this.Width;
+                // Money label keeps the same gap on both sides so its centred text is centred on
+                // the picture.
+                this.lbMoney.Width = this.Width - this.lbMoney.Left * 2;
             }
         }
         protected override CreateParams CreateParams
@@ -199,11 +200,27 @@ namespace Elremex.UI.CustomUI
         #region ICloneable 成员
 
         /// <summary>
-        /// The clone shares this item's labels, background image and clickAction.
+        /// The clone has labels of its own, since a control can have only one parent; it shares
+        /// this item's background image and clickAction.
         /// </summary>
         public object Clone()
         {
-            return this.MemberwiseClone();
+            BCRoleItem copy = new BCRoleItem(this.lbName.Text, 0, null);
+            copy.lbMoney.Text = this.lbMoney.Text;
+            copy.BackgroundImage = this.BackgroundImage;
+            copy.Size = this.Size;
+            copy.lbName.Bounds = this.lbName.Bounds;
+            copy.lbMoney.Bounds = this.lbMoney.Bounds;
+            copy.titleFont = this.titleFont;
+            copy.titleColor = this.titleColor;
+            copy.moneyFont = this.moneyFont;
+            copy.moneyColor = this.moneyColor;
+            copy.nameRet = this.nameRet;
+            copy.moneyRet = this.moneyRet;
+            copy.height = this.height;
+            copy.width = this.width;
+            copy.clickAction = this.clickAction;
+            return copy;
         }
 
         #endregion

@@ -40,7 +40,7 @@ namespace Elremex.UI.CustomUI
                 this.BackgroundImage = Image.FromFile(path);
                 this.Width = BackgroundImage.Width;
                 this.Height = BackgroundImage.Height;
-                lbName.Width = Width;
+                lbName.Width = Width - lbName.Left * 2;
             }
             // The same margin applies to all four sides and spaces the tile inside its parent
             // layout.
@@ -156,9 +156,20 @@ namespace Elremex.UI.CustomUI
         /// <returns></returns>
         public object Clone()
         {
-            // This is a shallow copy that shares the label, the image and clickAction with the
-            // source.
-            return MemberwiseClone();
+            // A new tile with its own label, since a control can have only one parent; it shares
+            // the image and clickAction with the source.
+            BCStoreItem copy = new BCStoreItem(lbName.Text, null, null, 0);
+            copy.Margin = Margin;
+            copy.BackgroundImage = BackgroundImage;
+            copy.Size = Size;
+            copy.lbName.Bounds = lbName.Bounds;
+            copy.titleFont = titleFont;
+            copy.titleColor = titleColor;
+            copy.nameRet = nameRet;
+            copy.height = height;
+            copy.width = width;
+            copy.clickAction = clickAction;
+            return copy;
         }
 
         /// <summary>

@@ -23,9 +23,14 @@ namespace Elremex.UI.CustomUI
         /// </summary>
         public void refreshTriangle()
         {
-            GraphicsPath path = new GraphicsPath();
-            path.AddLines(new Point[] { PointOne, PointTwo, PointThree });
-            base.Region = new Region(path);
+            // The path and the region it replaces are released; the control keeps only the new one.
+            Region old = base.Region;
+            using (GraphicsPath path = new GraphicsPath())
+            {
+                path.AddLines(new Point[] { PointOne, PointTwo, PointThree });
+                base.Region = new Region(path);
+            }
+            if (old != null) old.Dispose();
         }
     }
 }

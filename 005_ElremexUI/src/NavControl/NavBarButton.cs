@@ -101,7 +101,9 @@ namespace Elremex.UI.NavControl
             set
             {
                 _ExBackColor = value;
-                this.BackColor = _ExBackColor;
+                // A checked button keeps showing its active colour.
+                if (!_checked)
+                    this.BackColor = _ExBackColor;
             }
         }
 
@@ -114,7 +116,8 @@ namespace Elremex.UI.NavControl
             set
             {
                 _ExForeColor = value;
-                this.ForeColor = _ExForeColor;
+                if (!_checked)
+                    this.ForeColor = _ExForeColor;
             }
         }
 
@@ -189,6 +192,7 @@ namespace Elremex.UI.NavControl
 
         protected override void OnMouseLeave(EventArgs e)
         {
+            base.OnMouseLeave(e);
             if (_ExHoverBackgroundImage != null)
             {
                 if (_checked)
@@ -215,6 +219,7 @@ namespace Elremex.UI.NavControl
 
         protected override void OnMouseEnter(EventArgs e)
         {
+            base.OnMouseEnter(e);
             if (_ExHoverBackgroundImage != null)
             {
                 this.BackgroundImage = _ExHoverBackgroundImage;

@@ -84,7 +84,13 @@ namespace Elremex.UI.NavControl
             }
             set
             {
+                // The old items leave the panel; the new ones are wired up as if added one by one.
+                foreach (var item in _MenuItems)
+                    EditControl(false, item);
                 _MenuItems = value;
+                _MenuItems.ChangeAction = EditControl;
+                foreach (var item in _MenuItems)
+                    EditControl(true, item);
             }
         }
 

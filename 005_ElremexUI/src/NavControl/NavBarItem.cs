@@ -289,8 +289,10 @@ namespace Elremex.UI.NavControl
             currentBt.Open = true;
             if (currentBt.Items.Count == 0)
             {
-                // Only leaves are reported. EditControl sets owner only outside design mode.
-                owner.menuItemClick(currentBt);
+                // Only leaves are reported, and only once there is an owner: EditControl sets it
+                // only outside design mode, and an item opened before it is added has none yet.
+                if (owner != null)
+                    owner.menuItemClick(currentBt);
             }
         }
 

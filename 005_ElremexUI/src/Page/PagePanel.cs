@@ -414,7 +414,8 @@ namespace Elremex.UI.Page
 
         private void btLast_Click(object sender, EventArgs e)
         {
-            if (_currentPage != TotalPages)
+            // With no records there is no last page to go to.
+            if (_currentPage != TotalPages && TotalPages > 0)
             {
                 this.CurrentPage = TotalPages;
             }
