@@ -130,7 +130,6 @@ namespace DalsaVo
             {
                 string runPath = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
                 string exeName = Path.GetFileName(System.Reflection.Assembly.GetEntryAssembly().GetName().Name);
-                string programFilePath = System.AppDomain.CurrentDomain.BaseDirectory.ToLower() + exeName + ".exe";
                 //取到主键  
                 RegistryKey lmachine = Registry.LocalMachine.OpenSubKey(runPath, true);
                 if (lmachine == null) lmachine = Registry.LocalMachine.CreateSubKey(runPath);
@@ -155,9 +154,9 @@ namespace DalsaVo
         /// <summary>
         /// 通过注册表设置开机启动
         /// </summary>
-        /// <param name="staart"></param>
+        /// <param name="start"></param>
         /// <returns></returns>
-        public static bool SetAutoStartReg(bool staart)
+        public static bool SetAutoStartReg(bool start)
         {
             try
             {
@@ -177,7 +176,7 @@ namespace DalsaVo
                     #region 设置开机启动
 
                     //如果要设置为开机启动 
-                    if (staart)
+                    if (start)
                     {
                         //如果还未设置为开机启动   
                         if (!isSeted)

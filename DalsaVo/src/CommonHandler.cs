@@ -56,19 +56,18 @@ namespace DalsaVo
         /// </summary>
         /// <param name="data">源数组</param>
         /// <param name="start">开始位置</param>
-        /// <param name="lenght">长度</param>
+        /// <param name="length">长度</param>
         /// <param name="poly">验证码</param>
         /// <returns></returns>
-        public static byte[] CRC16(byte[] data, int start, int lenght, ushort poly = 0x1)
+        public static byte[] CRC16(byte[] data, int start, int length, ushort poly = 0x1)
         {
-            int len = lenght;
-            if (len > 0)
+            if (length > 0)
             {
                 // Reflected CRC16 with initial value 0xFFFF; the result is returned high byte
                 // first.
                 ushort crc = 0xffff;
 
-                for (int i = start; i < (start + len); i++)
+                for (int i = start; i < (start + length); i++)
                 {
                     crc ^= data[i];
 
@@ -128,7 +127,7 @@ namespace DalsaVo
         {
             if (string.IsNullOrEmpty(str)) return false;
             // Returns true when the text is too long; null or empty always passes as false.
-            return str.Length > length ? true : false;
+            return str.Length > length;
         }
 
         /// <summary>

@@ -43,9 +43,9 @@ namespace DalsaVo
             {
                 string[] names = Enum.GetNames(type);
 
-                foreach (string circsInfo in names)
+                foreach (string name in names)
                 {
-                    Enum obj = (Enum)Enum.Parse(type, circsInfo);
+                    Enum obj = (Enum)Enum.Parse(type, name);
                     if (obj != null)
                     {
                         if (EnumToString.GetName(obj) == des)

@@ -60,8 +60,7 @@ namespace DalsaVo
         {
             if (string.IsNullOrWhiteSpace(input)) return string.Empty;
             var pwd = uudecode(input);
-            int l = pwd.Length;
-            var outPwd = sc.Decrypt(pwd, 0, l);
+            var outPwd = sc.Decrypt(pwd, 0, pwd.Length);
             return Encoding.UTF8.GetString(outPwd);
         }
 
@@ -92,7 +91,6 @@ namespace DalsaVo
             provider.Key = key;
             provider.IV = IV;
 
-            string cypher = string.Empty;
             using (var stream = new MemoryStream())
             {
                 using (var cryptoStream = new CryptoStream(stream, provider.CreateEncryptor(), CryptoStreamMode.Write))
@@ -111,8 +109,7 @@ namespace DalsaVo
         {
             if (string.IsNullOrWhiteSpace(input)) return string.Empty;
             var pwd = Encoding.UTF8.GetBytes(input);
-            int l = pwd.Length;
-            var outPwd = sc.Encrypt(pwd, 0, l);
+            var outPwd = sc.Encrypt(pwd, 0, pwd.Length);
             return Convert.ToBase64String(outPwd);
         }
     }
