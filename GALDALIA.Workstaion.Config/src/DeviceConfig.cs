@@ -69,7 +69,7 @@ namespace GALDALIA.Workstaion.Config
         {
             _retryTimes = IniFileHelper.GetInt("deviceCommon", "retryTimes", 3, AppConfig.Instance.configFileName);
             // Defaults to 1, so re-reading is on unless the file holds another value.
-            _reRead = IniFileHelper.GetInt("deviceCommon", "reRead", 1, AppConfig.Instance.configFileName) == 1 ? true : false;
+            _reRead = IniFileHelper.GetInt("deviceCommon", "reRead", 1, AppConfig.Instance.configFileName) == 1;
             _reReadDelay = IniFileHelper.GetInt("deviceCommon", "reReadDelay", 100, AppConfig.Instance.configFileName);
         }
     }

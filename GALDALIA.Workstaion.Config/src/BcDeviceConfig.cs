@@ -12,7 +12,7 @@ namespace GALDALIA.Workstaion.Config
         {
             // Only the stored value 1 counts as true. Any other number counts as false, and a
             // missing key reads as 0, which also gives false.
-            _uploadDeviceInfo = IniFileHelper.GetInt("BcDevice", "uploadDeviceInfo", 0, AppConfig.Instance.configFileName) == 1 ? true : false;
+            _uploadDeviceInfo = IniFileHelper.GetInt("BcDevice", "uploadDeviceInfo", 0, AppConfig.Instance.configFileName) == 1;
             _devId = IniFileHelper.GetInt("BcDevice", "devId", 0, AppConfig.Instance.configFileName);
             _devName = IniFileHelper.GetString("BcDevice", "devName", "", AppConfig.Instance.configFileName);
             _devNum = IniFileHelper.GetInt("BcDevice", "devNum", 0, AppConfig.Instance.configFileName);

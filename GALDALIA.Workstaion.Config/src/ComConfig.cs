@@ -84,11 +84,10 @@ namespace GALDALIA.Workstaion.Config
             _comPort = IniFileHelper.GetString("comport", "comPort", "COM1", AppConfig.Instance.configFileName);
             // Casts the stored integer without a check, so a value outside the enum range passes
             // through here and only fails the port test.
-            _stopBits = (StopBits)IniFileHelper.GetInt("comport", "stopBits", 1, AppConfig.Instance.configFileName);
+            _stopBits = (StopBits)IniFileHelper.GetInt("comport", "stopBits", (int)StopBits.One, AppConfig.Instance.configFileName);
             _baudRate = IniFileHelper.GetInt("comport", "baudRate", 9600, AppConfig.Instance.configFileName);
             _dataBits = IniFileHelper.GetInt("comport", "dataBits", 8, AppConfig.Instance.configFileName);
-            // The default 2 is Parity.Even in System.IO.Ports.
-            _parity = (Parity)IniFileHelper.GetInt("comport", "parity", 2, AppConfig.Instance.configFileName);
+            _parity = (Parity)IniFileHelper.GetInt("comport", "parity", (int)Parity.Even, AppConfig.Instance.configFileName);
         }
 
 

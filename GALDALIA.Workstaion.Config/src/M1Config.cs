@@ -18,7 +18,7 @@ namespace GALDALIA.Workstaion.Config
         private int _M1DataBlock;
         private bool _m1Int;
         private bool _m1Rev;
-        private bool _miType;
+        private bool _m1Type;
         private int _passwordType;
         private int _M1Section;
         private int _M1Baud;
@@ -42,14 +42,14 @@ namespace GALDALIA.Workstaion.Config
             _SKB = IniFileHelper.GetString("M1Setting", "SKB", "FFFFFFFFFFFF", AppConfig.Instance.configFileName);
             // Stored as an int but read as a flag: only 1 gives true, so 0, 2 or any other number
             // gives false. The setter writes back only 0 or 1.
-            _miType = IniFileHelper.GetInt("M1Setting", "M1Type", 1, AppConfig.Instance.configFileName) == 1;
+            _m1Type = IniFileHelper.GetInt("M1Setting", "M1Type", 1, AppConfig.Instance.configFileName) == 1;
             _passwordType = IniFileHelper.GetInt("M1Setting", "passwordType", 0, AppConfig.Instance.configFileName);
             _m1Int = IniFileHelper.GetInt("M1Setting", "M1Int", 1, AppConfig.Instance.configFileName) == 1;
             _m1Rev = IniFileHelper.GetInt("M1Setting", "M1Rev", 1, AppConfig.Instance.configFileName) == 1;
             _m1Kind = IniFileHelper.GetInt("M1Setting", "M1Kind", 0, AppConfig.Instance.configFileName);
             // The stored number is cast straight to the enum without a range check, so a number
             // with no matching member still loads and is kept as is.
-            _iIdCodingType = (DeviceEncodeType)IniFileHelper.GetInt("M1Setting", "iIdCodingType", 1, AppConfig.Instance.configFileName);
+            _iIdCodingType = (DeviceEncodeType)IniFileHelper.GetInt("M1Setting", "iIdCodingType", (int)DeviceEncodeType.Hex, AppConfig.Instance.configFileName);
             _padLeft = IniFileHelper.GetInt("M1Setting", "padLeft", 0, AppConfig.Instance.configFileName);
             // With no keys in the file, the prefix settings default to start 0 and length 8 with
             // empty start and end strings.
@@ -121,16 +121,12 @@ namespace GALDALIA.Workstaion.Config
             }
         }
 
-       /// <summary>
-       /// The key in the file is "M1Type" even though the field is named _miType. Renaming either
-       /// side breaks the link between the flag and its stored value.
-       /// </summary>
        public bool M1Type
         {
-            get { return _miType; }
+            get { return _m1Type; }
             set
             {
-                _miType = value;
+                _m1Type = value;
                 IniFileHelper.WriteInt("M1Setting", "M1Type", value ? 1 :0, AppConfig.Instance.configFileName);
             }
         }

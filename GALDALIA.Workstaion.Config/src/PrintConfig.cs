@@ -30,8 +30,8 @@ namespace GALDALIA.Workstaion.Config
             // The four layout keys end in "Mode" while the properties end in "Model". The setters
             // write the same "Mode" names, so both sides must change together.
             this._checkoutModel = IniFileHelper.GetInt("Piaoju", "checkoutMode", 0, AppConfig.Instance.configFileName);
-            this._checkinModel = IniFileHelper.GetInt("Piaoju", "checkinMode", 0, AppConfig.Instance.configFileName); ;
-            this._renewModel = IniFileHelper.GetInt("Piaoju", "renewMode", 0, AppConfig.Instance.configFileName); ;
+            this._checkinModel = IniFileHelper.GetInt("Piaoju", "checkinMode", 0, AppConfig.Instance.configFileName);
+            this._renewModel = IniFileHelper.GetInt("Piaoju", "renewMode", 0, AppConfig.Instance.configFileName);
             this._salesModel = IniFileHelper.GetInt("Piaoju", "salesMode", 0, AppConfig.Instance.configFileName);
             _checkoutTitle = IniFileHelper.GetString("Piaoju", "checkoutTitle", "", AppConfig.Instance.configFileName);
             _checkoutFooter = IniFileHelper.GetString("Piaoju", "checkoutFooter", "", AppConfig.Instance.configFileName);

@@ -17,8 +17,8 @@ namespace GALDALIA.Workstaion.Config
             _uploadAddress = IniFileHelper.GetString("onecard", "uploadAddress", "", AppConfig.Instance.configFileName);
             _devNo = IniFileHelper.GetInt("onecard", "devNo", 1000, AppConfig.Instance.configFileName);
             // The stored number is cast to the enum without a check; with no key in the file it
-            // becomes member 0.
-            _type = (OneCardType)IniFileHelper.GetInt("onecard", "type", 0, AppConfig.Instance.configFileName);
+            // becomes None.
+            _type = (OneCardType)IniFileHelper.GetInt("onecard", "type", (int)OneCardType.None, AppConfig.Instance.configFileName);
         }
 
         public string uploadAddress

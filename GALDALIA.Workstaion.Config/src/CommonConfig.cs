@@ -54,12 +54,12 @@ namespace GALDALIA.Workstaion.Config
         {
             // Defaults apply only when a key is missing. Enum casts do not check the value, so a
             // number that matches no member is kept as it is.
-            _iIdCodingType = (DeviceEncodeType)IniFileHelper.GetInt("common", "iIdCodingType", 1, AppConfig.Instance.configFileName);
-            _bookReaderType = (BookReaderType)IniFileHelper.GetInt("common", "BookReaderType", 1, AppConfig.Instance.configFileName);
+            _iIdCodingType = (DeviceEncodeType)IniFileHelper.GetInt("common", "iIdCodingType", (int)DeviceEncodeType.Hex, AppConfig.Instance.configFileName);
+            _bookReaderType = (BookReaderType)IniFileHelper.GetInt("common", "BookReaderType", (int)BookReaderType.HF, AppConfig.Instance.configFileName);
             _initAlarmStatus = IniFileHelper.GetInt("common", "initAlarmStatus", 1, AppConfig.Instance.configFileName);
-            _reader1 = (ReaderDeviceType)IniFileHelper.GetInt("common", "IdReader1", 1, AppConfig.Instance.configFileName);
-            _reader2 = (ReaderDeviceType)IniFileHelper.GetInt("common", "IdReader2", 4, AppConfig.Instance.configFileName);
-            _reader3 = (ReaderDeviceType)IniFileHelper.GetInt("common", "IdReader3", 0, AppConfig.Instance.configFileName);
+            _reader1 = (ReaderDeviceType)IniFileHelper.GetInt("common", "IdReader1", (int)ReaderDeviceType.KeyBoard, AppConfig.Instance.configFileName);
+            _reader2 = (ReaderDeviceType)IniFileHelper.GetInt("common", "IdReader2", (int)ReaderDeviceType.IDCard, AppConfig.Instance.configFileName);
+            _reader3 = (ReaderDeviceType)IniFileHelper.GetInt("common", "IdReader3", (int)ReaderDeviceType.None, AppConfig.Instance.configFileName);
             _exitPassword = IniFileHelper.GetString("common", "exitPassword", "123456", AppConfig.Instance.configFileName);
             // Only the exact value 1 turns a flag on. Any other number, including 2, reads as off.
             _debugModel = IniFileHelper.GetInt("common", "debugModel", 0, AppConfig.Instance.configFileName) == 1;
@@ -85,10 +85,9 @@ namespace GALDALIA.Workstaion.Config
             _bcSuffixLength = IniFileHelper.GetInt("common", "bcSuffixLength", 0, AppConfig.Instance.configFileName);
             _bcSuffixString = IniFileHelper.GetString("common", "bcSuffixString", "", AppConfig.Instance.configFileName);
 
-            _qrType = (QRType)IniFileHelper.GetInt("common", "qrType", 0, AppConfig.Instance.configFileName);
-            _bookCodingType = (DeviceEncodeType)IniFileHelper.GetInt("common", "bookCodingType", 1, AppConfig.Instance.configFileName);
-            _shelfCodingType = (DeviceEncodeType)IniFileHelper.GetInt("common", "shelfCodingType", 1, AppConfig.Instance.configFileName);
-            _bookCodingType = (DeviceEncodeType)IniFileHelper.GetInt("common", "bookCodingType", 1, AppConfig.Instance.configFileName);
+            _qrType = (QRType)IniFileHelper.GetInt("common", "qrType", (int)QRType.IDQR, AppConfig.Instance.configFileName);
+            _bookCodingType = (DeviceEncodeType)IniFileHelper.GetInt("common", "bookCodingType", (int)DeviceEncodeType.Hex, AppConfig.Instance.configFileName);
+            _shelfCodingType = (DeviceEncodeType)IniFileHelper.GetInt("common", "shelfCodingType", (int)DeviceEncodeType.Hex, AppConfig.Instance.configFileName);
             _wechat_scan_url = IniFileHelper.GetString("common", "WechatscanUrl", "", AppConfig.Instance.configFileName);
             _RenewEnable = IniFileHelper.GetBool("common", "RenewEnable", true, AppConfig.Instance.configFileName);
             //注册信息
@@ -307,7 +306,7 @@ namespace GALDALIA.Workstaion.Config
         }
         /// <summary>
         /// Counts reader slots that are not ReaderDeviceType.None. For example, slots set to 1, 4 and
-        /// No give 2.
+        /// None give 2.
         /// </summary>
         public int EnabledReaderCount
         {

@@ -75,7 +75,7 @@ namespace GALDALIA.Workstaion.Config
                 // The log folder is redirected before init runs, so files written during loading
                 // go to the program folder.
                 FileLogger.specialFolder = Path.Combine(ApplicationFilePath.excutePath, "Log");
-                init(Path.Combine(Path.Combine(ApplicationFilePath.excutePath, "config", configFileName)));
+                init(Path.Combine(ApplicationFilePath.excutePath, "config", configFileName));
             }else
                 init(Path.Combine(ApplicationFilePath.configPath, configFileName));
         }

@@ -66,13 +66,11 @@ namespace GALDALIA.Workstaion.Config
             // Bools are stored as integers, and only 1 counts as true. Any other number, such as
             // 2, reads as false.
             _patronPassword = (IniFileHelper.GetInt("SIP2", "patronPassword", 1, AppConfig.Instance.configFileName) == 1);
-            // The key name IsSendIDCardPicture is kept as the stored name, and its value goes into
-            // _isNetwork.
-            _isNetwork = (IniFileHelper.GetInt("SIP2", "IsSendIDCardPicture", 0, AppConfig.Instance.configFileName) == 1);
+            _isSendIDCardPicture = (IniFileHelper.GetInt("SIP2", "IsSendIDCardPicture", 0, AppConfig.Instance.configFileName) == 1);
             _showPicture = (IniFileHelper.GetInt("SIP2", "showPicture", 1, AppConfig.Instance.configFileName) == 1);
             // Stored under "userLogin", not "requestLogin". The setter writes the same key, so a
             // saved file keeps the meaning.
-            _requstLogin = (IniFileHelper.GetInt("SIP2", "userLogin", 0, AppConfig.Instance.configFileName) == 1);
+            _requestLogin = (IniFileHelper.GetInt("SIP2", "userLogin", 0, AppConfig.Instance.configFileName) == 1);
             _isautoLogin = (IniFileHelper.GetInt("SIP2", "autoLogin", 1, AppConfig.Instance.configFileName) == 1);
             _writeDeviceTimes = IniFileHelper.GetInt("SIP2", "writeDeviceTimes", 3, AppConfig.Instance.configFileName);
             _refreshInter = IniFileHelper.GetInt("SIP2", "refreshInter", 1, AppConfig.Instance.configFileName);
@@ -162,17 +160,17 @@ namespace GALDALIA.Workstaion.Config
             }
         }
 
-        private bool _isNetwork = false;
+        private bool _isSendIDCardPicture = false;
 
         /// <summary>
         /// 是否发送身份证照片
         /// </summary>
         public bool IsSendIDCardPicture
         {
-            get { return _isNetwork; }
+            get { return _isSendIDCardPicture; }
             set
             {
-                _isNetwork = value;
+                _isSendIDCardPicture = value;
                 IniFileHelper.WriteInt("SIP2", "IsSendIDCardPicture", value ? 1 : 0, AppConfig.Instance.configFileName);
             }
         }
@@ -284,14 +282,14 @@ namespace GALDALIA.Workstaion.Config
             }
         }
 
-        private bool _requstLogin;
+        private bool _requestLogin;
 
         public bool requestLogin
         {
-            get { return _requstLogin; }
+            get { return _requestLogin; }
             set
             {
-                _requstLogin = value;
+                _requestLogin = value;
                 IniFileHelper.WriteInt("SIP2", "userLogin", value ? 1 : 0, AppConfig.Instance.configFileName);
             }
         }
