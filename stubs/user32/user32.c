@@ -1,6 +1,6 @@
 /*
  * Stand-in for the two functions of Windows' user32.dll that the on-screen keyboard
- * (003_DranoRoWeb frmKeyBoard) calls. Built as libuser32.so beside DranoRo.Web.exe, where
+ * (DranoRo.Web frmKeyBoard) calls. Built as libuser32.so beside DranoRo.Web.exe, where
  * Mono's DllImport("user32.dll") finds it.
  *   keybd_event:       a Windows virtual-key code becomes an X key press or release through
  *                      XTest, sent to the window that has the X keyboard focus.

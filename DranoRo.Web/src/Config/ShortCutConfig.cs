@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Windows.Forms;
 
 namespace DranoRo.Web.Config
 {
@@ -9,10 +10,10 @@ namespace DranoRo.Web.Config
     {
         public ShortCutConfig()
         {
-            upKey = new KeyBoardShortCut { Name = "Up", Keys = new List<int> { 38 } };
-            downKey = new KeyBoardShortCut { Name = "Down", Keys = new List<int> { 40 } };
-            leftInputButton = new InputButton { name = "切换输入法", key = new KeyBoardShortCut { Name = "ControlKey + ShiftKey", Keys = new List<int> { 17, 16 } } };
-            rightInputButton = new InputButton { name = "中/英", key = new KeyBoardShortCut { Name = "ShiftKey", Keys = new List<int> { 16 } } };
+            upKey = new KeyBoardShortCut { Name = "Up", Keys = new List<int> { (int)Keys.Up } };
+            downKey = new KeyBoardShortCut { Name = "Down", Keys = new List<int> { (int)Keys.Down } };
+            leftInputButton = new InputButton { name = "切换输入法", key = new KeyBoardShortCut { Name = "ControlKey + ShiftKey", Keys = new List<int> { (int)Keys.ControlKey, (int)Keys.ShiftKey } } };
+            rightInputButton = new InputButton { name = "中/英", key = new KeyBoardShortCut { Name = "ShiftKey", Keys = new List<int> { (int)Keys.ShiftKey } } };
             filters = new List<string>();
         }
 
