@@ -354,7 +354,7 @@ namespace DranoRo.Web.Setting
                 MessageBox.Show("按键显示名称不可为空", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            if (cbLeftType.SelectedIndex == 1)
+            if (cbLeftType.SelectedIndex == (int)InputButtonType.InputMethod)
             {
                 if (string.IsNullOrWhiteSpace(txtLeftPath.Text))
                 {
@@ -362,7 +362,7 @@ namespace DranoRo.Web.Setting
                     return;
                 }
             }
-            if (cbRightType.SelectedIndex == 1)
+            if (cbRightType.SelectedIndex == (int)InputButtonType.InputMethod)
             {
                 if (string.IsNullOrWhiteSpace(txtRightPath.Text))
                 {
@@ -458,7 +458,7 @@ namespace DranoRo.Web.Setting
             {
                 // MultiSelect is off, so index 0 is the only selection. Its text is the stored
                 // domain.
-                var item = lvFilter.SelectedItems[0].Text.ToString().Trim();
+                var item = lvFilter.SelectedItems[0].Text.Trim();
                 if (AppConfig.Instance.shortCutConfig.filters.Contains(item))
                 {
                     AppConfig.Instance.shortCutConfig.filters.Remove(item);
@@ -493,12 +493,12 @@ namespace DranoRo.Web.Setting
         {
             AppConfig.Instance.disableDownload = cbDisableDownload.Checked;
         }
-        bool setFaild = false;
+        bool setFailed = false;
         private void cbDisableZoom_CheckedChanged(object sender, EventArgs e)
         {
-            if (setFaild)
+            if (setFailed)
             {
-                setFaild = false;
+                setFailed = false;
                 return;
             }
             if (IEVersion.setZoom(cbDisableZoom.Checked))
@@ -507,9 +507,9 @@ namespace DranoRo.Web.Setting
             }
             else
             {
-                setFaild = true;
+                setFailed = true;
                 Elremex.UI.UserMessageBox.Error("设置失败，请尝试使用管理员身份重新打开本程序（鼠标右击本程序图标，菜单中选择“以管理员身份运行”）！");
-                // Setting Checked here raises CheckedChanged again. The setFaild flag makes that
+                // Setting Checked here raises CheckedChanged again. The setFailed flag makes that
                 // nested call return at once, so the reverted state is not sent to
                 // IEVersion.setZoom and the config keeps its old value.
                 cbDisableZoom.Checked = !cbDisableZoom.Checked;
