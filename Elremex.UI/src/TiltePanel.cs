@@ -147,7 +147,7 @@ namespace Elremex.UI
                 int controlx = 0, controly = 0;
                 // Matching is by exact runtime type name, so a subclass of these controls does not
                 // match and adds no offset.
-                string controlType = sender.GetType().Name.ToString();
+                string controlType = sender.GetType().Name;
                 if (controlType == "PictureBox" || controlType == "FlowLayoutPanel" || controlType == "Label")
                 {
                     controlx = (sender as System.Windows.Forms.Control).Location.X;

@@ -17,7 +17,7 @@ namespace Elremex.UI
     {
         private bool inited;
 
-        private bool changeCuurentPage;
+        private bool changeCurrentPage;
 
         private string sortFileName;
 
@@ -102,7 +102,7 @@ namespace Elremex.UI
             set { this.dataGrid.AllowUserToOrderColumns = value; }
         }
 
-        private void refreshButomPanelAutoSize()
+        private void refreshBottomPanelAutoSize()
         {
             foreach (Control control in this.bottomPanel.Controls)
             {
@@ -343,7 +343,7 @@ namespace Elremex.UI
             set
             {
                 this.comboPagePerCount.Width = this.comboCurrentPage.Width = value;
-                this.refreshButomPanelAutoSize();
+                this.refreshBottomPanelAutoSize();
             }
         }
 
@@ -358,7 +358,7 @@ namespace Elremex.UI
             set
             {
                 this.comboCurrentPage.Font = this.comboPagePerCount.Font = value;
-                this.refreshButomPanelAutoSize();
+                this.refreshBottomPanelAutoSize();
             }
         }
 
@@ -383,7 +383,7 @@ namespace Elremex.UI
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            this.refreshButomPanelAutoSize();
+            this.refreshBottomPanelAutoSize();
         }
 
         private void refreshBottomAlignment()
@@ -607,9 +607,9 @@ namespace Elremex.UI
                 // lie between 1 and the number of listed pages.
                 if ((comboCurrentPage.SelectedIndex + 1 != _currentPage) && (comboCurrentPage.Items.Count > 0))
                 {
-                    changeCuurentPage = true;
+                    changeCurrentPage = true;
                     comboCurrentPage.SelectedIndex = value - 1;
-                    changeCuurentPage = false;
+                    changeCurrentPage = false;
                 }
             }
         }
@@ -733,7 +733,7 @@ namespace Elremex.UI
         {
             // Only selections made by the user move the page. Changes made from the CurrentPage
             // setter are skipped through the flag.
-            if (!changeCuurentPage)
+            if (!changeCurrentPage)
             {
                 CurrentPage = comboCurrentPage.SelectedIndex + 1;
             }
@@ -938,7 +938,7 @@ namespace Elremex.UI
                 {
                     if (column.Visible)
                     {
-                        table.Columns.Add(new System.Data.DataColumn(column.HeaderText.ToString(), Type.GetType("System.String")));
+                        table.Columns.Add(new System.Data.DataColumn(column.HeaderText, Type.GetType("System.String")));
                     }
                 }
                 //第一列为序号
@@ -1352,7 +1352,7 @@ namespace Elremex.UI
             this.loadData(_currentPage, _itemsCountPerPage);
         }
 
-        protected void loadData(int currentPage, int countPrePage)
+        protected void loadData(int currentPage, int countPerPage)
         {
             if (getDataAction != null)
             {
@@ -1363,12 +1363,12 @@ namespace Elremex.UI
                     dataGrid.Rows.Clear();
                     UserMessageBox.showWaiting(() =>
                     {
-                        getDataAction(currentPage, countPrePage);
+                        getDataAction(currentPage, countPerPage);
                     }, "加载中,请稍等...");
                 }
                 else
                 {
-                    getDataAction(currentPage, countPrePage);
+                    getDataAction(currentPage, countPerPage);
                 }
             }
         }
@@ -1382,12 +1382,12 @@ namespace Elremex.UI
         /// </summary>
         private void loadColumns<T>()
         {
-            PropertyInfo[] peopertylist = typeof(T).GetProperties();
+            PropertyInfo[] propertyList = typeof(T).GetProperties();
             this.dataSourceList.Clear();
             var columnList = new List<DataGridViewColumn>();
             dataGrid.Columns.Clear();//清除已有的列
 
-            foreach (var item in peopertylist)
+            foreach (var item in propertyList)
             {
                 DataSourceAttribute[] sources = (DataSourceAttribute[])item.GetCustomAttributes(typeof(DataSourceAttribute), false);
                 if (sources == null || sources.Length == 0)
@@ -1483,14 +1483,14 @@ namespace Elremex.UI
 
                         foreach (DataGridViewColumn column in this.dataGrid.Columns)
                         {
-                            if (!string.IsNullOrWhiteSpace(column.Name.ToString()))
+                            if (!string.IsNullOrWhiteSpace(column.Name))
                             {
                                 // A column name missing from the file throws here. The catch below
                                 // then rewrites the file from the current layout.
-                                column.DisplayIndex = orders.orderList[column.Name.ToString()].disPlayIndex;
-                                if (orders.orderList[column.Name.ToString()].width != 0)
+                                column.DisplayIndex = orders.orderList[column.Name].disPlayIndex;
+                                if (orders.orderList[column.Name].width != 0)
                                 {
-                                    column.Width = orders.orderList[column.Name.ToString()].width;
+                                    column.Width = orders.orderList[column.Name].width;
                                 }
                             }
                         }
@@ -1555,7 +1555,7 @@ namespace Elremex.UI
             order.orderList = new Dictionary<string, ColumnModel>();
             foreach (DataGridViewColumn column in this.dataGrid.Columns)
             {
-                order.orderList.Add(column.Name.ToString(), new ColumnModel() { disPlayIndex = column.DisplayIndex, width = column.Width });
+                order.orderList.Add(column.Name, new ColumnModel() { disPlayIndex = column.DisplayIndex, width = column.Width });
             }
             DalsaVo.Serializ.SerializObject.Serialize(fileName, order);
         }

@@ -107,57 +107,56 @@ namespace Elremex.UI
             Color cl = this.Parent.BackColor;
             // Integer percent to byte. Opacity 50 gives 50*255/100 = 127.
             alpha = Opacity * 255 / 100;
-            Brush sbr1;
-            Brush sbr2;
+            Brush fillBrush;
+            Brush backBrush;
             // In drag mode, the colours are blended by hand against the parent's BackColor and
             // painted fully opaque. A white component over black at alpha 127 gives 255*127/255 +
             // 0 = 127.
             if (drag)
             {
-                Color bk;
-                Color mr;
+                Color fillBlend;
+                Color backBlend;
                 if (this.BackColor != Color.Transparent)
                 {
                     int r = (this.BackColor.R * alpha / 255) + cl.R * (255 - alpha) / 255;
                     int g = (this.BackColor.G * alpha / 255) + cl.G * (255 - alpha) / 255;
                     int b = (this.BackColor.B * alpha / 255) + cl.B * (255 - alpha) / 255;
-                    mr = Color.FromArgb(r, g, b);
+                    backBlend = Color.FromArgb(r, g, b);
                 }
                 else
                 {
-                    mr = cl;
+                    backBlend = cl;
                 }
                 if (fillColor != Color.Transparent)
                 {
                     int r = (fillColor.R * alpha / 255) + cl.R * (255 - alpha) / 255;
                     int g = (fillColor.G * alpha / 255) + cl.G * (255 - alpha) / 255;
                     int b = (fillColor.B * alpha / 255) + cl.B * (255 - alpha) / 255;
-                    bk = Color.FromArgb(r, g, b);
+                    fillBlend = Color.FromArgb(r, g, b);
                 }
                 else
                 {
-                    bk = mr;
+                    fillBlend = backBlend;
                 }
                 alpha = 255;
-                sbr1 = new SolidBrush(Color.FromArgb(alpha, bk));
-                sbr2 = new SolidBrush(Color.FromArgb(alpha, mr));
+                fillBrush = new SolidBrush(Color.FromArgb(alpha, fillBlend));
+                backBrush = new SolidBrush(Color.FromArgb(alpha, backBlend));
             }
             else
             {
-                Color col = fillColor;
-                sbr1 = new SolidBrush(Color.FromArgb(alpha, col));
-                sbr2 = new SolidBrush(Color.FromArgb(alpha, this.BackColor));
+                fillBrush = new SolidBrush(Color.FromArgb(alpha, fillColor));
+                backBrush = new SolidBrush(Color.FromArgb(alpha, this.BackColor));
             }
             // The background is filled only when BackColor is not Transparent or in drag mode.
             // Otherwise only the text is drawn.
             if (this.BackColor != Color.Transparent | drag)
             {
-                graph.FillRectangle(sbr2, rect);
+                graph.FillRectangle(backBrush, rect);
             }
             // The fill colour is painted over the background at the panel's opacity.
             if (fillColor != Color.Transparent | drag)
             {
-                graph.FillRectangle(sbr1, rect);
+                graph.FillRectangle(fillBrush, rect);
             }
             if (m_strInfo != null && m_strInfo.Length > 0)
             {
@@ -165,8 +164,8 @@ namespace Elremex.UI
                 using (Brush textBrush = new SolidBrush(this.ForeColor))
                     graph.DrawString(m_strInfo, this.Font, textBrush, 10, 10);
             }
-            sbr1.Dispose();
-            sbr2.Dispose();
+            fillBrush.Dispose();
+            backBrush.Dispose();
             base.OnPaint(e);
         }
 

@@ -76,8 +76,7 @@ namespace Elremex.UI.CustomModel
             if (Directory.Exists(folderName))
             {
                 System.IO.DirectoryInfo di = new System.IO.DirectoryInfo(this.slideDir);
-                string folderName1 = di.Name;
-                this.slideDir = Path.Combine(folderName, folderName1);
+                this.slideDir = Path.Combine(folderName, di.Name);
             }
         }
     }

@@ -13,7 +13,6 @@ namespace Elremex.UI
     public class UIConfig
     {
         public static readonly UIConfig Instance = new UIConfig();
-        SerializObject sz = new SerializObject();
         string fileName = null;
 
         UILayoutConfig layoutConfig = null;
@@ -179,8 +178,7 @@ namespace Elremex.UI
         /// </summary>
         public int getConfigHeight()
         {
-            UIConfigType urcType = this.ScrrentR;
-            switch (urcType)
+            switch (this.ScrrentR)
             {
                 case UIConfigType.R1280_1024:
                     return 1024;
@@ -192,8 +190,7 @@ namespace Elremex.UI
         }
         public int getConfigWidth()
         {
-            UIConfigType urcType = this.ScrrentR;
-            switch (urcType)
+            switch (this.ScrrentR)
             {
                 case UIConfigType.R1280_1024:
                     return 1280;

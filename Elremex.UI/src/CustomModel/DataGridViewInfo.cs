@@ -11,9 +11,9 @@ namespace Elremex.UI.CustomModel
         /// </summary>
         public override Control createController()
         {
-            DataGridView imageButton = new DataGridView();
-            getLayout(imageButton);
-            return imageButton;
+            DataGridView grid = new DataGridView();
+            getLayout(grid);
+            return grid;
         }
     }
 }

@@ -60,7 +60,7 @@ namespace Elremex.UI.Page
             }
         }
 
-        bool changeCuurentPage;
+        bool changeCurrentPage;
 
         private void reCalcTotalPage()
         {
@@ -146,7 +146,7 @@ namespace Elremex.UI.Page
         }
 
 
-        private void refreshButomPanelAutoSize()
+        private void refreshBottomPanelAutoSize()
         {
             foreach (Control c in bottomPanel.Controls)
             {
@@ -283,7 +283,7 @@ namespace Elremex.UI.Page
             {
                 comboPagePerCount.Width = comboCurrentPage.Width = value;
 
-                refreshButomPanelAutoSize();
+                refreshBottomPanelAutoSize();
             }
         }
 
@@ -297,7 +297,7 @@ namespace Elremex.UI.Page
             set
             {
                 comboCurrentPage.Font = comboPagePerCount.Font = value;
-                refreshButomPanelAutoSize();
+                refreshBottomPanelAutoSize();
             }
         }
 
@@ -319,18 +319,18 @@ namespace Elremex.UI.Page
         {
             base.OnPaint(e);
 
-            refreshButomPanelAutoSize();
+            refreshBottomPanelAutoSize();
         }
 
         private void refreshBottomAlignment()
         {
-            int totalWdith = 0;
+            int totalWidth = 0;
             foreach (var control in bottomPanel.Controls)
             {
                 Control c = control as Control;
                 if (c.Visible)
                 {
-                    totalWdith += c.Width + c.Margin.Left + c.Margin.Right;
+                    totalWidth += c.Width + c.Margin.Left + c.Margin.Right;
                 }
             }
 
@@ -340,11 +340,11 @@ namespace Elremex.UI.Page
             }
             else if (_BottomAlignment == HorizontalAlignment.Center)
             {
-                bottomPanel.Padding = new Padding((this.Width - totalWdith) / 2, 0, 0, 0);
+                bottomPanel.Padding = new Padding((this.Width - totalWidth) / 2, 0, 0, 0);
             }
             else
             {
-                bottomPanel.Padding = new Padding(this.Width - totalWdith, 0, 0, 0);
+                bottomPanel.Padding = new Padding(this.Width - totalWidth, 0, 0, 0);
             }
             bottomPanel.PerformLayout();//Mono只改Padding时不重新布局
         }
@@ -362,9 +362,9 @@ namespace Elremex.UI.Page
 
                 if (comboCurrentPage.SelectedIndex + 1 != _currentPage && comboCurrentPage.Items.Count > 0)
                 {
-                    changeCuurentPage = true;
+                    changeCurrentPage = true;
                     comboCurrentPage.SelectedIndex = value - 1;
-                    changeCuurentPage = false;
+                    changeCurrentPage = false;
                 }
 
 
@@ -389,7 +389,7 @@ namespace Elremex.UI.Page
 
         private void comboCurrentPage_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!changeCuurentPage)
+            if (!changeCurrentPage)
             {
                 if (_currentPage != comboCurrentPage.SelectedIndex + 1)
                 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using BaseControl = System.Windows.Forms.Control;
 
 namespace Elremex.UI.CustomModel
 {
@@ -22,7 +21,7 @@ namespace Elremex.UI.CustomModel
         /// Expects a Label, since it is cast without checks; base is not called, so the canSetup
         /// flags are not consulted here.
         /// </summary>
-        public override void getLayout(BaseControl bt)
+        public override void getLayout(Control bt)
         {
             // A line keeps its current text and only gets a 3D border.
             if (IsLine)
@@ -65,7 +64,7 @@ namespace Elremex.UI.CustomModel
             (bt as System.Windows.Forms.Label).AutoSize = this.autoSize;
         }
 
-        public override void setLayout(BaseControl bt)
+        public override void setLayout(Control bt)
         {
             base.setLayout(bt);
             // After base copies the colour, the background is forced transparent on both the
@@ -80,7 +79,7 @@ namespace Elremex.UI.CustomModel
             this.backGroundcolor = System.Drawing.Color.Transparent;
         }
 
-        public override BaseControl createController()
+        public override Control createController()
         {
             System.Windows.Forms.Label lb = new System.Windows.Forms.Label();
             getLayout(lb);

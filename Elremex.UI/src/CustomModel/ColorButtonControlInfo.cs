@@ -66,9 +66,9 @@ namespace Elremex.UI.CustomModel
 
         public override Control createController()
         {
-            ExButton imageButton = new ExButton();
-            getLayout(imageButton);
-            return imageButton;
+            ExButton button = new ExButton();
+            getLayout(button);
+            return button;
         }
     }
 }

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 using Elremex.UI.CustomUI;
-using BaseControl = System.Windows.Forms.Control;
 
 namespace Elremex.UI.CustomModel
 {
@@ -96,7 +95,7 @@ namespace Elremex.UI.CustomModel
         /// 设置控件参数
         /// </summary>
         /// <param name="bt"></param>
-        public virtual void getLayout(BaseControl bt)
+        public virtual void getLayout(Control bt)
         {
             // A null control is ignored.
             if (bt != null)
@@ -130,7 +129,7 @@ namespace Elremex.UI.CustomModel
         /// 获得控件参数
         /// </summary>
         /// <param name="bt">控件</param>
-        public virtual void setLayout(BaseControl bt)
+        public virtual void setLayout(Control bt)
         {
             // Copies layout from a control; name is taken only while blank, so a stored ID
             // survives.
@@ -184,7 +183,7 @@ namespace Elremex.UI.CustomModel
             }
         }
 
-        public abstract BaseControl createController();
+        public abstract Control createController();
 
         /// <summary>
         /// Shallow copy: font and other references are shared with the original.

@@ -4,8 +4,6 @@ using System.IO;
 
 namespace Elremex.UI
 {
-    using System;
-    using System.Collections.Generic;
     [Serializable]
     public class UILayoutConfig
     {
